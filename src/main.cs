@@ -81,14 +81,15 @@ namespace DataAnalysis
 
         /// <summary>
         /// The match is a case-insensitive prefix test on the root name. For example, "d" matches
-        /// "D:\". Only drives reported by DriveInfo.GetDrives count.
+        /// "D:\". Only drives reported by DriveInfo.GetDrives count. A drive whose name is exactly
+        /// the given character also counts, such as "/" where drives have no letters.
         /// </summary>
         private bool DriveExists(string driveLetter)
         {
             DriveInfo[] drives = DriveInfo.GetDrives();
             foreach (DriveInfo drive in drives)
             {
-                if (drive.Name.StartsWith(driveLetter + ":", StringComparison.OrdinalIgnoreCase))
+                if (drive.Name.StartsWith(driveLetter + ":", StringComparison.OrdinalIgnoreCase) || drive.Name == driveLetter)
                 {
                     return true;
                 }

@@ -11,7 +11,6 @@ using System.Drawing;
 using System.Windows.Forms; 
 using NPOI.XSSF.UserModel;
 using System.Management;
-using DataAnalysis.Common;
 using HorizontalAlignment = NPOI.SS.UserModel.HorizontalAlignment;
 using BorderStyle = NPOI.SS.UserModel.BorderStyle;
 

@@ -59,11 +59,11 @@ namespace DataAnalysis.Tool
                 for (int i = 1; i <= len; i++)
                 {
                     PdfDictionary pageDict = reader.GetPageN(i);
-                    PdfNumber rotate = pageDict.GetAsNumber(PdfName.ROTATE);
+                    PdfNumber rotate = pageDict.GetAsNumber(PdfName.Rotate);
                     if (rotate == null)
                     {
                         // A page with no /Rotate entry takes the given angle as it stands.
-                        pageDict.Put(PdfName.ROTATE,
+                        pageDict.Put(PdfName.Rotate,
                             new PdfNumber(RotateAngle));
                     }
                     else
@@ -71,7 +71,7 @@ namespace DataAnalysis.Tool
                         // Adds the new angle to the page's existing rotation and wraps at 360,
                         // e.g. 270 + 180 gives 90.
                         int newAngle = (rotate.IntValue + RotateAngle) % 360;
-                        pageDict.Put(PdfName.ROTATE,
+                        pageDict.Put(PdfName.Rotate,
                             new PdfNumber(newAngle));
                     }
                 }
