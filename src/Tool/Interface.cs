@@ -251,8 +251,8 @@ namespace DataAnalysis.Tool
                         ChartPropertySet(MyPileView.WFChart, "Curva de cantidad de flujo de agua", "Cantidad de flujo de agua de perforación", "Cantidad de flujo de agua de compactación");
                         ChartPropertySet(MyPileView.WPChart, "Curva de presión del agua", "Presión del agua de perforación", "Presión del agua de compactación");
                         ChartPropertySet(MyPileView.AllInOneDepthChart, "Curva de profundidad", "Profundidad");
-                        ChartPropertySet(MyPileView.AllInOneCurrentChart, "Curva de profundidad", "Corriente eléctrica");
-                        ChartPropertySet(MyPileView.AllInOneFillingsChart, "Curva de profundidad", "Cantidad de relleno");
+                        ChartPropertySet(MyPileView.AllInOneCurrentChart, "Curva de corriente eléctrica", "Corriente eléctrica");
+                        ChartPropertySet(MyPileView.AllInOneFillingsChart, "Curva de cantidad de relleno", "Cantidad de relleno");
                         ChartPropertySet(MyPileView.AllInOneChart, "Diagrama del pilar", "Unidad:m");
                     }
                     break;

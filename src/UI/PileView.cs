@@ -743,14 +743,14 @@ namespace DataAnalysis.UI
             this.AllInOneChart.Series[4].Points.Clear();
 
             // The head row sits at the depth of the last record's pile head. It splits the mean
-            // radius into thirds: with R = 0.9 the points are -0.9, -0.3, -0.6, 0, 0.3, 0.6, 0.9.
+            // radius into thirds: with R = 0.9 the points are -0.9, -0.6, -0.3, 0, 0.3, 0.6, 0.9.
             Double pileHead = pileViewModel.SourceGatherDataList.Last().pileHead;
             pileViewModel.PileHeadDataList.Add(new PilePileHeadDataViewModel
             {
                 Depth = pileHead,
                 Point1 = -pileViewModel.MeanRadius,
-                Point2 = -pileViewModel.MeanRadius + pileViewModel.MeanRadius * 2 / 3,
-                Point3 = -pileViewModel.MeanRadius + pileViewModel.MeanRadius * 1 / 3,
+                Point2 = -pileViewModel.MeanRadius + pileViewModel.MeanRadius * 1 / 3,
+                Point3 = -pileViewModel.MeanRadius + pileViewModel.MeanRadius * 2 / 3,
                 Point4 = 0,
                 Point5 = pileViewModel.MeanRadius - pileViewModel.MeanRadius * 2 / 3,
                 Point6 = pileViewModel.MeanRadius - pileViewModel.MeanRadius * 1 / 3,

@@ -16,6 +16,9 @@ namespace DataAnalysis.Tests
 
         public string Path { get; } = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "DataAnalysis.Tests." + Guid.NewGuid().ToString("N"));
 
+        /// <summary>The default Para.config the program ships in its output folder.</summary>
+        public static string ShippedConfig => File.ReadAllText(System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Para.config"));
+
         public WorkDir(string paraConfigJson)
         {
             Directory.CreateDirectory(Path);

@@ -235,8 +235,8 @@ namespace DataAnalysis.Tool.DataAccess
                 me.PenetrationEndTimeLabel.Text = pileViewModel.PenetrationEndTime.ToString("yyyy/MM/dd HH:mm:ss");
                 me.CompactionStartTimeLabel.Text = pileViewModel.CompactionStartTime.ToString("yyyy/MM/dd HH:mm:ss");
                 me.CompactionEndTimeLabel.Text = pileViewModel.CompactionEndTime.ToString("yyyy/MM/dd HH:mm:ss");
-                me.LatitudeLabel.Text = pileViewModel.DesignECoordinate.ToString("f3");
-                me.LongitudeLabel.Text = pileViewModel.DesignNCoordinate.ToString("f3");
+                me.LatitudeLabel.Text = pileViewModel.DesignNCoordinate.ToString("f3");
+                me.LongitudeLabel.Text = pileViewModel.DesignECoordinate.ToString("f3");
                 // DepthMax is not set in this method; it shows whatever the view model already
                 // holds.
                 me.DepthLabel.Text = pileViewModel.DepthMax.ToString("f2") + ("m"); ;

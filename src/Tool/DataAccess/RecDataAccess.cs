@@ -402,16 +402,8 @@ namespace DataAnalysis.Tool.DataAccess
                             model.energy = 0.001;
                         }
 
-                        // These fields are overwritten before ImportRecDataGetRight runs, so that
-                        // call receives these fixed values instead of the stored ones for
-                        // currentTime, rowId, sandFlow, current and depth.
                         if (DataFixTag)
                         {
-                            model.currentTime = 1764573000;
-                            model.rowId = 450;
-                            model.sandFlow = 0;
-                            model.current = 0;
-                            model.depth = 0;
                             DataModulation.ImportRecDataGetRight(model, RecDataModel);
                         }
                         // recTime is folded into recDate only after the correction step, so from

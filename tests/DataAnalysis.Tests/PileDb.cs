@@ -1,0 +1,50 @@
+using System;
+using DataAnalysis.Tool.DataAccess;
+using DataAnalysis.UI.DataModel;
+
+namespace DataAnalysis.Tests
+{
+    /// <summary>
+    /// Writes pile tables with the program's own RecDataAccess: a pile of the given length in
+    /// seconds, penetrating to maxDepth in its first half and compacting back up in its second,
+    /// one row per second.
+    /// </summary>
+    public static class PileDb
+    {
+        public static void AddPile(string dbPath, string table, DateTime start, int seconds, double maxDepth, Action<RawRecordDataModel> encode = null)
+        {
+            var access = new RecDataAccess();
+            access.CreateConnection(dbPath);
+            access.CreatTableData(table);
+            int half = seconds / 2;
+            for (int i = 0; i < seconds; i++)
+            {
+                var time = start.AddSeconds(i);
+                bool penetration = i < half;
+                var row = new RawRecordDataModel
+                {
+                    rowId = i + 1,
+                    recDate = time.Date,
+                    recTime = time.TimeOfDay,
+                    currentTime = (int)(time - new DateTime(1970, 1, 1)).TotalSeconds,
+                    msState = penetration ? 0 : 1,
+                    depth = penetration ? maxDepth * i / half : maxDepth * (seconds - i) / half,
+                    current = penetration ? 100 + i % 7 : 150 + i % 5,
+                    sandFlow = penetration ? 0 : 6.0 * (i - half) / half,
+                    pointNo = table.Split('_')[1],
+                    zoneNo = table.Split('_')[0],
+                    NCoordinate = 3456.789,
+                    ECoordinate = 123.456,
+                    pileHead = 1.5,
+                    energy = i * 0.01,
+                    WflowTotal = i * 0.1,
+                    AflowTotal = i * 0.2,
+                    PileCode = table,
+                    MachineNo = "M1"
+                };
+                encode?.Invoke(row);
+                access.InsertDataToDB(row, table);
+            }
+        }
+    }
+}
