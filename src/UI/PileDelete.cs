@@ -4,13 +4,14 @@ using DataAnalysis.UI.ViewModel;
 namespace DataAnalysis.UI
 {
     /// <summary>
-    /// Placeholder: the pile delete confirmation. The issue "Pile list operations" completes it.
+    /// 桩删除确认窗口: OK confirms the deletion of the named pile.
     /// </summary>
     public partial class PileDelete : Form
     {
         public PileDelete(PileViewModel pile)
         {
-            Name = "PileDelete";
+            InitializeComponent();
+            LabelPileName.Text = pile.PileName;
         }
     }
 }

@@ -1,16 +1,32 @@
+using System;
 using System.Windows.Forms;
 using DataAnalysis.UI.DataModel;
 
 namespace DataAnalysis.UI
 {
     /// <summary>
-    /// Placeholder: the pile list time filter dialog. The issue "Pile list operations" completes it.
+    /// 桩列表时间范围筛选窗口: picks the creation time range of the piles to keep.
     /// </summary>
     public partial class PileOpenSelect : Form
     {
+        /// <summary>
+        /// The caller's range object; OK writes both ends into it, Cancel leaves it as it is.
+        /// </summary>
+        private readonly PileShowTimeRange ShowTimeRange;
+
         public PileOpenSelect(ref PileShowTimeRange range)
         {
-            Name = "PileOpenSelect";
+            InitializeComponent();
+            ShowTimeRange = range;
+            DtpStart.Value = DateTime.Today;
+            DtpEnd.Value = DateTime.Today.AddDays(1).AddSeconds(-1);
+        }
+
+        private void BtnOK_Click(object sender, EventArgs e)
+        {
+            ShowTimeRange.StartTimeRange = DtpStart.Value;
+            ShowTimeRange.EndTimeRange = DtpEnd.Value;
+            DialogResult = DialogResult.OK;
         }
     }
 }

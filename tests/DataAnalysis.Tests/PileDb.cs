@@ -1,6 +1,8 @@
 using System;
+using DataAnalysis.Tool;
 using DataAnalysis.Tool.DataAccess;
 using DataAnalysis.UI.DataModel;
+using DataAnalysis.UI.ViewModel;
 
 namespace DataAnalysis.Tests
 {
@@ -11,6 +13,16 @@ namespace DataAnalysis.Tests
     /// </summary>
     public static class PileDb
     {
+        /// <summary>Encodes a row as the rig stores it, with the program's own modulation.</summary>
+        public static void Encode(RawRecordDataModel row)
+        {
+            var view = new RecDataViewModel { rowId = row.rowId, currentTime = row.currentTime, depth = row.depth, current = row.current, sandFlow = row.sandFlow };
+            RecDataDealTool.UnModulateData2ModulateData(view);
+            row.depth = view.depth;
+            row.current = view.current;
+            row.sandFlow = view.sandFlow;
+        }
+
         public static void AddPile(string dbPath, string table, DateTime start, int seconds, double maxDepth, Action<RawRecordDataModel> encode = null)
         {
             var access = new RecDataAccess();

@@ -101,14 +101,7 @@ namespace DataAnalysis.Tests
             {
                 string plain = Path.Combine(dir.Path, "plain.db"), encoded = Path.Combine(dir.Path, "encoded.db");
                 PileDb.AddPile(plain, "A1_001", Day.AddHours(8), 120, 8);
-                PileDb.AddPile(encoded, "A1_001", Day.AddHours(8), 120, 8, row =>
-                {
-                    var view = new RecDataViewModel { rowId = row.rowId, currentTime = row.currentTime, depth = row.depth, current = row.current, sandFlow = row.sandFlow };
-                    RecDataDealTool.UnModulateData2ModulateData(view);
-                    row.depth = view.depth;
-                    row.current = view.current;
-                    row.sandFlow = view.sandFlow;
-                });
+                PileDb.AddPile(encoded, "A1_001", Day.AddHours(8), 120, 8, PileDb.Encode);
 
                 var expected = new RecDataAccess().GetRecDatasWithPileName("A1_001", plain, false);
                 var read = new RecDataAccess().GetRecDatasWithPileName("A1_001", encoded, true);

@@ -1,0 +1,150 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using DataAnalysis.Tool;
+using DataAnalysis.Tool.DataAccess;
+using DataAnalysis.UI;
+using DataAnalysis.UI.ViewModel;
+using Xunit;
+using static DataAnalysis.Tests.Answerer;
+
+namespace DataAnalysis.Tests
+{
+    /// <summary>The pile list's context menu: filter, reset, modify, delete.</summary>
+    public class PileListTests
+    {
+        private static readonly DateTime Day = new DateTime(2026, 12, 1);
+
+        /// <summary>A shown pile view on one file, as main opens it.</summary>
+        private static PileView Open(string db)
+        {
+            var files = new[] { new DBFileInfoViewModel { DBFilePath = db, DBFileName = Path.GetFileName(db) } }.ToList();
+            var view = new PileView(new RecDataAccess(), ConfigTool.LoadConfig(), 1, files);
+            view.Show();
+            return view;
+        }
+
+        private static void Menu(PileView view, string item)
+        {
+            Find<ListBox>(view, "PileListBox").ContextMenuStrip.Items[item].PerformClick();
+        }
+
+        private static string[] Listed(PileView view)
+        {
+            return Find<ListBox>(view, "PileListBox").Items.Cast<PileViewModel>().Select(p => p.PileName).ToArray();
+        }
+
+        /// <summary>Selects the first pile as a user clicking about would (the view lets its first changes pass).</summary>
+        private static void SelectFirst(PileView view)
+        {
+            var list = Find<ListBox>(view, "PileListBox");
+            list.SelectedIndex = 1;
+            list.SelectedIndex = 0;
+        }
+
+        [Fact]
+        public void FilterKeepsThePilesInTheRangeAndResetBringsThemBack()
+        {
+            using (var dir = new WorkDir(WorkDir.ShippedConfig))
+            {
+                string db = Path.Combine(dir.Path, "a.db");
+                PileDb.AddPile(db, "A1_001", Day.AddHours(7), 60, 5, PileDb.Encode);
+                PileDb.AddPile(db, "A1_002", Day.AddHours(8), 60, 5, PileDb.Encode);
+                PileDb.AddPile(db, "A1_003", Day.AddHours(9), 60, 5, PileDb.Encode);
+                using (var view = Open(db))
+                using (new Answerer(form =>
+                {
+                    Find<DateTimePicker>(form, "DtpStart").Value = Day.AddHours(7.5);
+                    Find<DateTimePicker>(form, "DtpEnd").Value = Day.AddHours(9);
+                    Click(form, "BtnOK");
+                    return true;
+                }))
+                {
+                    Menu(view, "ToolMenuItemFilter");
+                    Assert.Equal(new[] { "A1_003", "A1_002" }, Listed(view));
+
+                    Menu(view, "ToolMenuItemReset");
+                    Assert.Equal(new[] { "A1_003", "A1_002", "A1_001" }, Listed(view));
+                }
+            }
+        }
+
+        [Fact]
+        public void ModifyRenamesThePileAndShiftsItsTime()
+        {
+            using (var dir = new WorkDir(WorkDir.ShippedConfig))
+            {
+                string db = Path.Combine(dir.Path, "a.db");
+                PileDb.AddPile(db, "A1_001", Day.AddHours(8), 120, 5, PileDb.Encode);
+                PileDb.AddPile(db, "A1_002", Day.AddHours(7), 60, 5, PileDb.Encode);
+                var before = new RecDataAccess().GetRecDatasWithPileName("A1_001", db, true);
+                bool emptyNameTried = false;
+                using (var view = Open(db))
+                using (var answerer = new Answerer(form =>
+                {
+                    Find<CheckBox>(form, "ChkNewName").Checked = true;
+                    if (!emptyNameTried)
+                    {
+                        // An empty new name is refused and the window stays open.
+                        emptyNameTried = true;
+                        Click(form, "BtnOK");
+                        return false;
+                    }
+                    Find<TextBox>(form, "TxtNewName").Text = "B2_007";
+                    Find<CheckBox>(form, "ChkNewTime").Checked = true;
+                    Find<DateTimePicker>(form, "DtpNewTime").Value = Day.AddHours(9);
+                    Click(form, "BtnOK");
+                    return true;
+                }))
+                {
+                    SelectFirst(view);
+                    Menu(view, "ToolMenuItemModify");
+
+                    // The refusal, then the one message telling of the change.
+                    Assert.Equal(2, answerer.MessageBoxes);
+                    Assert.Equal("B2_007", Listed(view)[0]);
+                }
+                var access = new RecDataAccess();
+                access.CreateConnection(db);
+                Assert.Equal(new[] { "A1_002", "B2_007" }, access.GetPileNameList(true).OrderBy(n => n));
+                var after = access.GetRecDatasWithPileName("B2_007", db, true);
+                Assert.Equal(before.Count, after.Count);
+                for (int i = 0; i < after.Count; i++)
+                {
+                    Assert.Equal(before[i].currentTime + 3600, after[i].currentTime);
+                    Assert.Equal(before[i].recDate.AddHours(1), after[i].recDate);
+                    Assert.Equal(before[i].depth, after[i].depth, 6);
+                    Assert.Equal("007", after[i].pointNo);
+                    Assert.Equal("B2", after[i].zoneNo);
+                }
+            }
+        }
+
+        [Fact]
+        public void DeleteDropsThePileTable()
+        {
+            using (var dir = new WorkDir(WorkDir.ShippedConfig))
+            {
+                string db = Path.Combine(dir.Path, "a.db");
+                PileDb.AddPile(db, "A1_001", Day.AddHours(8), 60, 5, PileDb.Encode);
+                PileDb.AddPile(db, "A1_002", Day.AddHours(7), 60, 5, PileDb.Encode);
+                using (var view = Open(db))
+                using (new Answerer(form =>
+                {
+                    Assert.Equal("A1_001", Find<Label>(form, "LabelPileName").Text);
+                    Click(form, "BtnOK");
+                    return true;
+                }))
+                {
+                    SelectFirst(view);
+                    Menu(view, "ToolMenuItemDelete");
+                    Assert.Equal(new[] { "A1_002" }, Listed(view));
+                }
+                var access = new RecDataAccess();
+                access.CreateConnection(db);
+                Assert.Equal(new[] { "A1_002" }, access.GetPileNameList(true));
+            }
+        }
+    }
+}
