@@ -152,11 +152,8 @@ namespace DataAnalysis.Tool
                          strData.Append(recDataModel.pileHead.ToString() + ",");
                          strData.Append(recDataModel.stoneDensity.ToString() + ",");
                          strData.Append(recDataModel.compactedDensity.ToString() + ",");
-                         // MainForce is written in column 32 and IntoForce in column 33, but the
-                         // reader fills IntoForce from column 32 and MainForce from column 33. A
-                         // round trip therefore swaps the two values.
-                         strData.Append(recDataModel.MainForce.ToString() + ",");
                          strData.Append(recDataModel.IntoForce.ToString() + ",");
+                         strData.Append(recDataModel.MainForce.ToString() + ",");
                          strData.Append(recDataModel.PileCode + ",");
                          strData.Append(recDataModel.MachineNo + ",");
                          strData.Append(recDataModel.VibroSpeed.ToString() + ",");
@@ -258,8 +255,8 @@ namespace DataAnalysis.Tool
                              strData.Append(recDataModel.pileHead.ToString() + ",");
                              strData.Append(recDataModel.stoneDensity.ToString() + ",");
                              strData.Append(recDataModel.compactedDensity.ToString() + ",");
-                             strData.Append(recDataModel.MainForce.ToString() + ",");
                              strData.Append(recDataModel.IntoForce.ToString() + ",");
+                             strData.Append(recDataModel.MainForce.ToString() + ",");
                              strData.Append(recDataModel.PileCode + ",");
                              strData.Append(recDataModel.MachineNo + ",");
                              strData.Append(recDataModel.VibroSpeed.ToString() + ",");

@@ -1,3 +1,7 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
 using System.Windows.Forms;
 using DataAnalysis.Tool;
 using DataAnalysis.Tool.DataAccess;
@@ -6,13 +10,114 @@ using DataAnalysis.UI.DataModel;
 namespace DataAnalysis.UI
 {
     /// <summary>
-    /// Placeholder: the CSV data import window. The issue "Record export of one pile and data import" completes it.
+    /// 数据导入窗口: brings CSV files written by the record export back into a .db. Each file
+    /// becomes the table named like the file (A1_001.csv, or A1_001B.csv for a pile head).
     /// </summary>
     public partial class DataImport : Form
     {
+        private readonly ConfigDataModel MyConfigDataModel;
+
+        private readonly RecDataAccess RecDataAccessTool;
+
+        private readonly Interface InterfaceTool;
+
         public DataImport(ConfigDataModel config, RecDataAccess recDataAccess, Interface interfaceTool)
         {
-            Name = "DataImport";
+            InitializeComponent();
+            MyConfigDataModel = config;
+            RecDataAccessTool = recDataAccess;
+            InterfaceTool = interfaceTool;
+        }
+
+        private void BtnSelectCsv_Click(object sender, EventArgs e)
+        {
+            OpenFileDialog ofd = new OpenFileDialog { Multiselect = true, Filter = "CSV(*.csv)|*.csv" };
+            if (ofd.ShowDialog() == DialogResult.OK)
+            {
+                ListCsvFiles.Items.Clear();
+                ListCsvFiles.Items.AddRange(ofd.FileNames);
+            }
+        }
+
+        private void BtnSelectDb_Click(object sender, EventArgs e)
+        {
+            // An existing file is added to, a new one is created.
+            SaveFileDialog sfd = new SaveFileDialog { Filter = "Sqlite(*.db)|*.db", OverwritePrompt = false };
+            if (sfd.ShowDialog() == DialogResult.OK)
+            {
+                TxtDbFile.Text = sfd.FileName;
+            }
+        }
+
+        private void BtnImport_Click(object sender, EventArgs e)
+        {
+            if (ListCsvFiles.Items.Count == 0 || string.IsNullOrWhiteSpace(TxtDbFile.Text))
+            {
+                Message("请选择CSV文件和数据库文件", "Please select the CSV files and the database file.",
+                    "Seleccione los archivos CSV y el archivo de base de datos.", "Veuillez sélectionner les fichiers CSV et le fichier de base de données.");
+                return;
+            }
+            ExcelTool excelTool = new ExcelTool(MyConfigDataModel);
+            ProcessShow processShow = new ProcessShow();
+            processShow.Show();
+            try
+            {
+                foreach (string csvFile in ListCsvFiles.Items)
+                {
+                    string tableName = Path.GetFileNameWithoutExtension(csvFile);
+                    List<DataModel.RawRecordDataModel> rows = excelTool.ReadExcelCSVFile(csvFile);
+                    RecDataAccessTool.CreateConnection(TxtDbFile.Text);
+                    if (RecDataAccessTool.GetPileNameList(true).Any(c => string.Equals(c, tableName, StringComparison.OrdinalIgnoreCase)))
+                    {
+                        if (InterfaceTool.MsgboxPileDataImportDuplicateTableFoundInfo(tableName) != DialogResult.Yes)
+                        {
+                            continue;
+                        }
+                        RecDataAccessTool.EraseTableData(tableName);
+                    }
+                    else
+                    {
+                        RecDataAccessTool.CreatTableData(tableName);
+                    }
+                    for (int i = 0; i < rows.Count; i++)
+                    {
+                        processShow.SetPageProcess(i + 1, rows.Count);
+                        RecDataAccessTool.InsertDataToDB(rows[i], tableName);
+                    }
+                }
+            }
+            catch (Exception ex)
+            {
+                processShow.ProcessEnd();
+                MessageBox.Show(ex.Message);
+                return;
+            }
+            processShow.ProcessEnd();
+            Message("数据导入完成", "Data import finished.", "Importación de datos terminada.", "Importation des données terminée.");
+        }
+
+        private void BtnCancel_Click(object sender, EventArgs e)
+        {
+            Close();
+        }
+
+        private void Message(string cn, string en, string es, string fr)
+        {
+            switch (MyConfigDataModel.CurrentLCId)
+            {
+                case 1033:
+                    MessageBox.Show(en);
+                    break;
+                case 1034:
+                    MessageBox.Show(es);
+                    break;
+                case 1036:
+                    MessageBox.Show(fr);
+                    break;
+                case 2052:
+                    MessageBox.Show(cn);
+                    break;
+            }
         }
     }
 }

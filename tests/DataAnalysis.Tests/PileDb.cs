@@ -1,6 +1,11 @@
 using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
 using DataAnalysis.Tool;
 using DataAnalysis.Tool.DataAccess;
+using DataAnalysis.UI;
 using DataAnalysis.UI.DataModel;
 using DataAnalysis.UI.ViewModel;
 
@@ -13,6 +18,38 @@ namespace DataAnalysis.Tests
     /// </summary>
     public static class PileDb
     {
+        /// <summary>A shown pile view on the files, as main's File > Open makes it.</summary>
+        public static PileView Open(ConfigDataModel config, params string[] dbPaths)
+        {
+            var files = dbPaths.Select(p => new DBFileInfoViewModel { DBFilePath = p, DBFileName = Path.GetFileName(p) }).ToList();
+            var view = new PileView(new RecDataAccess(), config, 1, files);
+            view.Show();
+            return view;
+        }
+
+        /// <summary>
+        /// Selects the first pile of the list as a user clicking about would (the view lets its
+        /// first automatic changes pass) and returns the pile the view raised for main.
+        /// </summary>
+        public static PileViewModel SelectFirst(PileView view)
+        {
+            PileViewModel raised = null;
+            view.SelectedPileInfo += (s, e) => raised = e.PileInfo;
+            var list = (ListBox)view.Controls.Find("PileListBox", true)[0];
+            list.SelectedIndex = 1;
+            list.SelectedIndex = 0;
+            return raised;
+        }
+
+        /// <summary>The first pile of the file (of two or more), loaded by the pile view as for a user's selection.</summary>
+        public static PileViewModel Load(ConfigDataModel config, string dbPath)
+        {
+            using (var view = Open(config, dbPath))
+            {
+                return SelectFirst(view);
+            }
+        }
+
         /// <summary>Encodes a row as the rig stores it, with the program's own modulation.</summary>
         public static void Encode(RawRecordDataModel row)
         {
@@ -51,6 +88,8 @@ namespace DataAnalysis.Tests
                     energy = i * 0.01,
                     WflowTotal = i * 0.1,
                     AflowTotal = i * 0.2,
+                    IntoForce = 2.5,
+                    MainForce = 7.5,
                     PileCode = table,
                     MachineNo = "M1"
                 };

@@ -16,13 +16,9 @@ namespace DataAnalysis.Tests
     {
         private static readonly DateTime Day = new DateTime(2026, 12, 1);
 
-        /// <summary>A shown pile view on one file, as main opens it.</summary>
         private static PileView Open(string db)
         {
-            var files = new[] { new DBFileInfoViewModel { DBFilePath = db, DBFileName = Path.GetFileName(db) } }.ToList();
-            var view = new PileView(new RecDataAccess(), ConfigTool.LoadConfig(), 1, files);
-            view.Show();
-            return view;
+            return PileDb.Open(ConfigTool.LoadConfig(), db);
         }
 
         private static void Menu(PileView view, string item)
@@ -33,14 +29,6 @@ namespace DataAnalysis.Tests
         private static string[] Listed(PileView view)
         {
             return Find<ListBox>(view, "PileListBox").Items.Cast<PileViewModel>().Select(p => p.PileName).ToArray();
-        }
-
-        /// <summary>Selects the first pile as a user clicking about would (the view lets its first changes pass).</summary>
-        private static void SelectFirst(PileView view)
-        {
-            var list = Find<ListBox>(view, "PileListBox");
-            list.SelectedIndex = 1;
-            list.SelectedIndex = 0;
         }
 
         [Fact]
@@ -98,7 +86,7 @@ namespace DataAnalysis.Tests
                     return true;
                 }))
                 {
-                    SelectFirst(view);
+                    PileDb.SelectFirst(view);
                     Menu(view, "ToolMenuItemModify");
 
                     // The refusal, then the one message telling of the change.
@@ -137,7 +125,7 @@ namespace DataAnalysis.Tests
                     return true;
                 }))
                 {
-                    SelectFirst(view);
+                    PileDb.SelectFirst(view);
                     Menu(view, "ToolMenuItemDelete");
                     Assert.Equal(new[] { "A1_002" }, Listed(view));
                 }

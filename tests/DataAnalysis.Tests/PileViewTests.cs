@@ -17,12 +17,6 @@ namespace DataAnalysis.Tests
     {
         private static readonly DateTime Day = new DateTime(2026, 12, 1);
 
-        /// <summary>The files as main's File > Open hands them to the pile view.</summary>
-        private static List<DBFileInfoViewModel> Files(params string[] paths)
-        {
-            return paths.Select(p => new DBFileInfoViewModel { DBFilePath = p, DBFileName = Path.GetFileName(p) }).ToList();
-        }
-
         private static T Find<T>(Control form, string name) where T : Control
         {
             return (T)form.Controls.Find(name, true)[0];
@@ -38,13 +32,10 @@ namespace DataAnalysis.Tests
                 PileDb.AddPile(first, "A1_001B", Day.AddHours(8.5), 20, 1);
                 PileDb.AddPile(second, "A1_002", Day.AddHours(9), 60, 5);
                 PileDb.AddPile(second, "A1_003", Day.AddHours(7), 60, 5);
-                var files = Files(first, second);
-
-                using (var view = new PileView(new RecDataAccess(), new ConfigDataModel { CasingUsed = true }, 1, files))
+                using (var view = PileDb.Open(new ConfigDataModel { CasingUsed = true }, first, second))
                 {
-                    Assert.Equal(new[] { "A1_002", "A1_001", "A1_003" }, files[0].PileList.Select(p => p.PileName));
                     var list = Find<ListBox>(view, "PileListBox");
-                    Assert.Equal(3, list.Items.Count);
+                    Assert.Equal(new[] { "A1_002", "A1_001", "A1_003" }, list.Items.Cast<PileViewModel>().Select(p => p.PileName));
                     Assert.StartsWith("A1_002(", ((PileViewModel)list.Items[0]).ShowPileName);
                 }
             }
@@ -61,18 +52,9 @@ namespace DataAnalysis.Tests
                 var config = ConfigTool.LoadConfig();
                 config.DataModulation = false;
 
-                using (var view = new PileView(new RecDataAccess(), config, 1, Files(db)))
+                using (var view = PileDb.Open(config, db))
                 {
-                    var raised = new List<PileViewModel>();
-                    view.SelectedPileInfo += (s, e) => raised.Add(e.PileInfo);
-                    view.Show();
-                    var list = Find<ListBox>(view, "PileListBox");
-                    // The view lets its first automatic selection changes pass; select twice as a
-                    // user clicking about would, and read the last pile raised.
-                    list.SelectedIndex = 1;
-                    list.SelectedIndex = 0;
-
-                    var pile = raised.Last();
+                    var pile = PileDb.SelectFirst(view);
                     Assert.Equal("A1_002", pile.PileName);
                     Assert.Equal(10, pile.DepthMax, 6);
                     Assert.Equal(240, pile.PenetrationDuration);
