@@ -6,7 +6,7 @@ namespace DataAnalysis.Tests
     public class MainFormTests
     {
         /// <summary>The menu item of that name at any depth (Mono's Items.Find stays at the top).</summary>
-        private static ToolStripMenuItem Item(Form form, string name)
+        internal static ToolStripMenuItem Item(Form form, string name)
         {
             return Find(form.MainMenuStrip.Items, name);
         }
