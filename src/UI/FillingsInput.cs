@@ -1,16 +1,29 @@
+using System;
 using System.Windows.Forms;
 using DataAnalysis.UI.ViewModel;
 
 namespace DataAnalysis.UI
 {
     /// <summary>
-    /// Placeholder: the fillings input dialog of the "with fillings" report. The issue "Reports: print one pile" completes it.
+    /// 填料量输入窗口: the fillings quantity (m³) printed by the depth-current report with
+    /// fillings. OK stores it in the pile's StoneColumn.
     /// </summary>
     public partial class FillingsInput : Form
     {
+        private readonly PileViewModel Pile;
+
         public FillingsInput(PileViewModel pile)
         {
-            Name = "FillingsInput";
+            InitializeComponent();
+            Pile = pile;
+            LabelPileName.Text = pile.PileName;
+            NumFillings.Value = Math.Max(NumFillings.Minimum, Math.Min(NumFillings.Maximum, (decimal)pile.StoneColumn));
+        }
+
+        private void BtnOK_Click(object sender, EventArgs e)
+        {
+            Pile.StoneColumn = (double)NumFillings.Value;
+            DialogResult = DialogResult.OK;
         }
     }
 }
