@@ -370,7 +370,7 @@ namespace DataAnalysis.UI
         /// </summary>
         /// <param name="pileViewModel"> 桩视图类 </param>
         /// <param name="MyConfigDataModel"> 配置数据类 </param>
-        private void RefreshSelectExcelFile(PileViewModel pileViewModel, ConfigDataModel MyConfigDataModel)
+        internal void RefreshSelectExcelFile(PileViewModel pileViewModel, ConfigDataModel MyConfigDataModel)
         {
             // GetDepthSectionRadius sets this by ref, and the pile shape rows are completed only
             // when it comes back true.

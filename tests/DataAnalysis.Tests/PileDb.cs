@@ -18,10 +18,29 @@ namespace DataAnalysis.Tests
     /// </summary>
     public static class PileDb
     {
+        static PileDb()
+        {
+            // The program opens folders through explorer.exe: the stand-in in stubs/ answers here.
+            var dir = new DirectoryInfo(AppDomain.CurrentDomain.BaseDirectory);
+            while (!File.Exists(Path.Combine(dir.FullName, "stubs", "explorer.exe")))
+                dir = dir.Parent;
+            Environment.SetEnvironmentVariable("PATH", Path.Combine(dir.FullName, "stubs") + ":" + Environment.GetEnvironmentVariable("PATH"));
+        }
+
+        /// <summary>The file list main's File > Open makes.</summary>
+        public static List<DBFileInfoViewModel> Files(params string[] dbPaths)
+        {
+            return dbPaths.Select(p => new DBFileInfoViewModel { DBFilePath = p, DBFileName = Path.GetFileName(p) }).ToList();
+        }
+
         /// <summary>A shown pile view on the files, as main's File > Open makes it.</summary>
         public static PileView Open(ConfigDataModel config, params string[] dbPaths)
         {
-            var files = dbPaths.Select(p => new DBFileInfoViewModel { DBFilePath = p, DBFileName = Path.GetFileName(p) }).ToList();
+            return Open(config, Files(dbPaths));
+        }
+
+        public static PileView Open(ConfigDataModel config, List<DBFileInfoViewModel> files)
+        {
             var view = new PileView(new RecDataAccess(), config, 1, files);
             view.Show();
             return view;
