@@ -132,7 +132,7 @@ namespace DataAnalysis
                     MarkerType = markerTypes[detector.Key],
                     CanTrackerInterpolatePoints = false,
                     Title = $"Detector {detector.Key}",
-                    Smooth = false,
+                    InterpolationAlgorithm = null,
                 };
             }
 
@@ -178,7 +178,7 @@ namespace DataAnalysis
                 MarkerType = markerTypes[seriesinplot % 4],
                 CanTrackerInterpolatePoints = false,
                 Title = string.Format(key + unit, seriesinplot),
-                Smooth = false,
+                InterpolationAlgorithm = null,
             };
 
             // Points are added only when both lists have equal length. Otherwise the series is

@@ -134,7 +134,7 @@ namespace DataAnalysis
                     // blocks are still checked.
                     try
                     {
-                        CurrentUsedData.Remove(CurrentUsedData[i]);
+                        CurrentUsedData.Remove(CurrentUsedDataWithErrors[i - emptyBlocks]);
                         // The check keeps a block that ProcessLine already marked from getting "
                         // ERROR" twice. The marker must stay a separate word, because
                         // MainDataGrid_LoadingRow tests for it and MainDataGrid_SelectionChanged
@@ -584,7 +584,7 @@ namespace DataAnalysis
                 {
                     splits = input.Split(' ').ToArray();
                     all_units[var] = splits.Last();
-                    String a = Regex.Match(input, @":(\s+)?-?\+?(\s+)?[\d]+(\s+)?").Value;
+                    String a = Regex.Match(input, @":(\s+)?-?\+?(\s+)?[\d]+(\.[\d]+)?(\s+)?").Value;
                     String v = a.TrimStart(new char[] { ':' }).Trim();
                     double result = Double.Parse(v);
                     return result;
@@ -595,7 +595,7 @@ namespace DataAnalysis
                     {
                         splits = input.Split(' ').ToArray();
                         all_units[var] = splits.Last();
-                        String a = Regex.Match(input, @"-?[\d]+").Value;
+                        String a = Regex.Match(input, @"-?[\d]+(\.[\d]+)?").Value;
                         String v = a.TrimStart(new char[] { ':' }).Trim();
                         double result = Double.Parse(v);
                         return result;
@@ -1023,6 +1023,49 @@ namespace DataAnalysis
         private void btnExportToExcel_Click(object sender, RoutedEventArgs e)
         {
             ExportToExcel();
+        }
+
+        /// <summary>
+        /// Saves the grid's rows, errors included, under their headers (name and unit) to an .xlsx
+        /// file the user picks.
+        /// </summary>
+        private void ExportToExcel()
+        {
+            SaveFileDialog saveDialog = new SaveFileDialog { Filter = "Excel|*.xlsx", DefaultExt = ".xlsx" };
+            if (saveDialog.ShowDialog() != true)
+            {
+                return;
+            }
+            NPOI.XSSF.UserModel.XSSFWorkbook workbook = new NPOI.XSSF.UserModel.XSSFWorkbook();
+            NPOI.SS.UserModel.ISheet sheet = workbook.CreateSheet("Data");
+            NPOI.SS.UserModel.IRow headerRow = sheet.CreateRow(0);
+            for (int i = 0; i < all_headers.Count; i++)
+            {
+                string unit;
+                all_units.TryGetValue(all_headers[i].Key, out unit);
+                headerRow.CreateCell(i).SetCellValue(unit != null ? all_headers[i].Value + " (" + unit + ")" : all_headers[i].Value);
+            }
+            for (int r = 0; r < CurrentUsedDataWithErrors.Count; r++)
+            {
+                NPOI.SS.UserModel.IRow row = sheet.CreateRow(r + 1);
+                for (int i = 0; i < all_headers.Count; i++)
+                {
+                    object value = typeof(DPdata).GetProperty(all_headers[i].Key).GetValue(CurrentUsedDataWithErrors[r]);
+                    if (value is double)
+                    {
+                        row.CreateCell(i).SetCellValue((double)value);
+                    }
+                    else
+                    {
+                        row.CreateCell(i).SetCellValue(value is DateTime ? ((DateTime)value).ToString("yyyy-MM-dd HH:mm:ss") : Convert.ToString(value));
+                    }
+                }
+            }
+            using (FileStream fs = new FileStream(saveDialog.FileName, FileMode.Create))
+            {
+                workbook.Write(fs);
+            }
+            MessageBox.Show(FindResource("DoneMessage").ToString());
         }
 
 
