@@ -10,17 +10,13 @@ using DataAnalysis.UI;
 using DataAnalysis.UI.DataModel;
 using DataAnalysis.UI.ViewModel;
 using Xunit;
+using static DataAnalysis.Tests.Answerer;
 
 namespace DataAnalysis.Tests
 {
     public class PileViewTests
     {
         private static readonly DateTime Day = new DateTime(2026, 12, 1);
-
-        private static T Find<T>(Control form, string name) where T : Control
-        {
-            return (T)form.Controls.Find(name, true)[0];
-        }
 
         [Fact]
         public void OpeningTwoFilesListsEveryPileByTimeWithoutHeadTables()
