@@ -765,9 +765,7 @@ namespace DataAnalysis
             //hide the column
             foreach (DataGridTextColumn x in MainDataGrid.Columns)
             {
-                // Columns are matched by header text. A header with a unit appended reads "name
-                // (unit)", while the check box text does not include the unit.
-                if (x.Header.ToString() == buffer)
+                if (x.Header.ToString() == buffer || x.Header.ToString().StartsWith(buffer + " ("))
                 {
                     DebugList.Items.Add("unchecking" + ((CheckBox)sender).Content.ToString());
                     x.Visibility = Visibility.Collapsed;
@@ -784,7 +782,7 @@ namespace DataAnalysis
             //show the column
             foreach (DataGridTextColumn x in MainDataGrid.Columns)
             {
-                if (x.Header.ToString() == buffer)
+                if (x.Header.ToString() == buffer || x.Header.ToString().StartsWith(buffer + " ("))
                 {
                     DebugList.Items.Add("checking" + ((CheckBox)sender).Content.ToString());
                     x.Visibility = Visibility.Visible;

@@ -597,17 +597,17 @@ namespace DataAnalysis.Tool
                 {
                     case 1033:
                         {
-                            RawDataErrorInfo = "The recorded file is blank,check please and the application will exit automatically.";
+                            RawDataErrorInfo = "There is no pile data found in the selected time range, please reset the time range.";
                         }
                         break;
                     case 1034:
                         {
-                            RawDataErrorInfo = "El archivo de registro de datos está en blanco, compruébelo, por favor. El programa se cerrará automáticamente";
+                            RawDataErrorInfo = "No hay datos de pila calificados para el rango de tiempo seleccionado. Por favor, restablezca el rango de tiempo.";
                         }
                         break;
                     case 1036:
                         {
-                            RawDataErrorInfo = "Le fichier d'enregistrement des données est vide, veuillez vérifier. Le programme se ferme automatiquement.";
+                            RawDataErrorInfo = "Il n'y a pas de données de pile éligibles pour l'intervalle de temps sélectionné, veuillez réinitialiser l'intervalle de temps.";
                         }
                         break;
                     case 2052:

@@ -43,6 +43,7 @@ namespace DataAnalysis.UI
             // 
             resources.ApplyResources(this.TxtExportPath, "TxtExportPath");
             this.TxtExportPath.Name = "TxtExportPath";
+            this.TxtExportPath.ReadOnly = true;
             // 
             // BtnBrowse
             // 

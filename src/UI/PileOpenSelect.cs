@@ -10,7 +10,8 @@ namespace DataAnalysis.UI
     public partial class PileOpenSelect : Form
     {
         /// <summary>
-        /// The caller's range object; OK writes both ends into it, Cancel leaves it as it is.
+        /// The caller's range object: it starts as the full range, so Cancel keeps every pile; OK
+        /// writes both pickers' values into it.
         /// </summary>
         private readonly PileShowTimeRange ShowTimeRange;
 
@@ -18,6 +19,8 @@ namespace DataAnalysis.UI
         {
             InitializeComponent();
             ShowTimeRange = range;
+            ShowTimeRange.StartTimeRange = DateTime.MinValue;
+            ShowTimeRange.EndTimeRange = DateTime.MaxValue;
             DtpStart.Value = DateTime.Today;
             DtpEnd.Value = DateTime.Today.AddDays(1).AddSeconds(-1);
         }

@@ -78,6 +78,7 @@ namespace DataAnalysis.Tests
                 Assert.Equal("=\"001\"", second[5]);
                 Assert.Equal("2.5", second[32]);
                 Assert.Equal("7.5", second[33]);
+                Assert.Equal("1", second[38]);
                 var head = Lines(Path.Combine(config.ExportFileSavePath + "\\" + DateTime.Now.ToString("yyyy-MM-dd"), "A1_001B.csv"));
                 Assert.Equal(11, head.Length);
                 Assert.StartsWith("10,2026-12-01,08:30:18,", head[10]);

@@ -109,6 +109,7 @@ namespace DataAnalysis.Tests
                     AflowTotal = i * 0.2,
                     IntoForce = 2.5,
                     MainForce = 7.5,
+                    weather = 1,
                     PileCode = table,
                     MachineNo = "M1"
                 };

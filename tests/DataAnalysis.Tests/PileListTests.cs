@@ -32,7 +32,7 @@ namespace DataAnalysis.Tests
         }
 
         [Fact]
-        public void FilterKeepsThePilesInTheRangeAndResetBringsThemBack()
+        public void FilterKeepsThePilesInTheRangeCancelKeepsAllAndResetBringsThemBack()
         {
             using (var dir = new WorkDir(WorkDir.ShippedConfig))
             {
@@ -40,15 +40,25 @@ namespace DataAnalysis.Tests
                 PileDb.AddPile(db, "A1_001", Day.AddHours(7), 60, 5, PileDb.Encode);
                 PileDb.AddPile(db, "A1_002", Day.AddHours(8), 60, 5, PileDb.Encode);
                 PileDb.AddPile(db, "A1_003", Day.AddHours(9), 60, 5, PileDb.Encode);
+                bool cancelled = false;
                 using (var view = Open(db))
                 using (new Answerer(form =>
                 {
+                    if (!cancelled)
+                    {
+                        cancelled = true;
+                        Click(form, "BtnCancel");
+                        return true;
+                    }
                     Find<DateTimePicker>(form, "DtpStart").Value = Day.AddHours(7.5);
                     Find<DateTimePicker>(form, "DtpEnd").Value = Day.AddHours(9);
                     Click(form, "BtnOK");
                     return true;
                 }))
                 {
+                    Menu(view, "ToolMenuItemFilter");
+                    Assert.Equal(new[] { "A1_003", "A1_002", "A1_001" }, Listed(view));
+
                     Menu(view, "ToolMenuItemFilter");
                     Assert.Equal(new[] { "A1_003", "A1_002" }, Listed(view));
 

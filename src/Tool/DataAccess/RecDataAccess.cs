@@ -391,6 +391,7 @@ namespace DataAnalysis.Tool.DataAccess
                         model.MachineNo = (string)reader["machineNo"];
                         model.VibroSpeed = (double)reader["vibroSpeed"];
                         model.VibroAccelerate = (double)reader["vibroAccelerate"];
+                        model.weather = (int)reader["weather"];
                         model.power = (double)reader["power"];
                         if (model.power < 0)
                         {
