@@ -18,7 +18,7 @@ namespace DataAnalysis.UI
             InitializeComponent();
             MyConfigDataModel = config;
             TxtExportPath.Text = config.ExportFileSavePath;
-            NumInterval.Value = Math.Max(NumInterval.Minimum, Math.Min(NumInterval.Maximum, config.DataOutputInterval));
+            NumInterval.Value = config.DataOutputInterval;
             ChkStatisticSort.Checked = config.StatisticDataSort;
         }
 

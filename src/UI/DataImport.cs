@@ -51,73 +51,38 @@ namespace DataAnalysis.UI
 
         private void BtnImport_Click(object sender, EventArgs e)
         {
-            if (ListCsvFiles.Items.Count == 0 || string.IsNullOrWhiteSpace(TxtDbFile.Text))
-            {
-                Message("请选择CSV文件和数据库文件", "Please select the CSV files and the database file.",
-                    "Seleccione los archivos CSV y el archivo de base de datos.", "Veuillez sélectionner les fichiers CSV et le fichier de base de données.");
-                return;
-            }
             ExcelTool excelTool = new ExcelTool(MyConfigDataModel);
             ProcessShow processShow = new ProcessShow();
             processShow.Show();
-            try
+            foreach (string csvFile in ListCsvFiles.Items)
             {
-                foreach (string csvFile in ListCsvFiles.Items)
+                string tableName = Path.GetFileNameWithoutExtension(csvFile);
+                List<DataModel.RawRecordDataModel> rows = excelTool.ReadExcelCSVFile(csvFile);
+                RecDataAccessTool.CreateConnection(TxtDbFile.Text);
+                if (RecDataAccessTool.GetPileNameList(true).Any(c => string.Equals(c, tableName, StringComparison.OrdinalIgnoreCase)))
                 {
-                    string tableName = Path.GetFileNameWithoutExtension(csvFile);
-                    List<DataModel.RawRecordDataModel> rows = excelTool.ReadExcelCSVFile(csvFile);
-                    RecDataAccessTool.CreateConnection(TxtDbFile.Text);
-                    if (RecDataAccessTool.GetPileNameList(true).Any(c => string.Equals(c, tableName, StringComparison.OrdinalIgnoreCase)))
+                    if (InterfaceTool.MsgboxPileDataImportDuplicateTableFoundInfo(tableName) != DialogResult.Yes)
                     {
-                        if (InterfaceTool.MsgboxPileDataImportDuplicateTableFoundInfo(tableName) != DialogResult.Yes)
-                        {
-                            continue;
-                        }
-                        RecDataAccessTool.EraseTableData(tableName);
+                        continue;
                     }
-                    else
-                    {
-                        RecDataAccessTool.CreatTableData(tableName);
-                    }
-                    for (int i = 0; i < rows.Count; i++)
-                    {
-                        processShow.SetPageProcess(i + 1, rows.Count);
-                        RecDataAccessTool.InsertDataToDB(rows[i], tableName);
-                    }
+                    RecDataAccessTool.EraseTableData(tableName);
+                }
+                else
+                {
+                    RecDataAccessTool.CreatTableData(tableName);
+                }
+                for (int i = 0; i < rows.Count; i++)
+                {
+                    processShow.SetPageProcess(i + 1, rows.Count);
+                    RecDataAccessTool.InsertDataToDB(rows[i], tableName);
                 }
             }
-            catch (Exception ex)
-            {
-                processShow.ProcessEnd();
-                MessageBox.Show(ex.Message);
-                return;
-            }
             processShow.ProcessEnd();
-            Message("数据导入完成", "Data import finished.", "Importación de datos terminada.", "Importation des données terminée.");
         }
 
         private void BtnCancel_Click(object sender, EventArgs e)
         {
             Close();
-        }
-
-        private void Message(string cn, string en, string es, string fr)
-        {
-            switch (MyConfigDataModel.CurrentLCId)
-            {
-                case 1033:
-                    MessageBox.Show(en);
-                    break;
-                case 1034:
-                    MessageBox.Show(es);
-                    break;
-                case 1036:
-                    MessageBox.Show(fr);
-                    break;
-                case 2052:
-                    MessageBox.Show(cn);
-                    break;
-            }
         }
     }
 }

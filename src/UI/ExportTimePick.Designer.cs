@@ -77,7 +77,6 @@ namespace DataAnalysis.UI
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedDialog;
             this.MaximizeBox = false;
             this.MinimizeBox = false;
-            this.Load += new System.EventHandler(this.ExportTimePick_Load);
             this.Controls.Add(this.BtnCancel);
             this.Controls.Add(this.BtnOK);
             this.Controls.Add(this.DtpEnd);

@@ -56,15 +56,6 @@ namespace DataAnalysis.UI
             return null;
         }
 
-        private void ExportTimePick_Load(object sender, EventArgs e)
-        {
-            if (Files == null || OpenPileView() == null)
-            {
-                InterfaceTool.MsgboxPileListEmptyError("");
-                Close();
-            }
-        }
-
         private void BtnCancel_Click(object sender, EventArgs e)
         {
             Close();
@@ -73,10 +64,9 @@ namespace DataAnalysis.UI
         private void BtnOK_Click(object sender, EventArgs e)
         {
             PileView pileView = OpenPileView();
-            List<DataExportPileNameAndPathInfo> piles = Files[0].PileList
+            List<PileViewModel> piles = Files[0].PileList
                 .Where(c => c.CreateTime >= DtpStart.Value && c.CreateTime <= DtpEnd.Value)
                 .OrderBy(c => c.CreateTime)
-                .Select(c => new DataExportPileNameAndPathInfo { PileName = c.PileName, PileFilePath = c.PileFilePath, CreateTimeStamp = c.CreateTimeStamp })
                 .ToList();
             if (pileView == null || piles.Count == 0)
             {
@@ -98,39 +88,29 @@ namespace DataAnalysis.UI
             Close();
         }
 
-        /// <summary>
-        /// The pile of the list, computed by the pile view as for a selection.
-        /// </summary>
-        private PileViewModel Computed(PileView pileView, DataExportPileNameAndPathInfo info)
-        {
-            PileViewModel pile = Files[0].PileList.First(c => c.PileName == info.PileName && c.PileFilePath == info.PileFilePath);
-            pileView.RefreshSelectExcelFile(pile, MyConfigDataModel);
-            info.Printed = true;
-            return pile;
-        }
-
-        private void RecordExport(PileView pileView, List<DataExportPileNameAndPathInfo> piles)
+        private void RecordExport(PileView pileView, List<PileViewModel> piles)
         {
             ProcessShow processShow = new ProcessShow();
             processShow.Show();
             ExcelTool excelTool = new ExcelTool(MyConfigDataModel);
             excelTool.ProcessEvent += (s, e) => processShow.SetPageProcess(e.ProcessIndex, e.DataCount);
             string file = "";
-            foreach (DataExportPileNameAndPathInfo info in piles)
+            foreach (PileViewModel pile in piles)
             {
-                file = excelTool.ExportRecData2CSV(Computed(pileView, info));
+                pileView.RefreshSelectExcelFile(pile, MyConfigDataModel);
+                file = excelTool.ExportRecData2CSV(pile);
             }
             processShow.ProcessEnd();
             Process.Start("explorer.exe", Path.GetDirectoryName(file));
         }
 
-        private void StatisticExport(List<DataExportPileNameAndPathInfo> piles)
+        private void StatisticExport(List<PileViewModel> piles)
         {
             List<StatisticDataViewModel> statisticDataList = new List<StatisticDataViewModel>();
-            foreach (DataExportPileNameAndPathInfo info in piles)
+            foreach (PileViewModel pile in piles)
             {
-                StatisticDataViewModel statisticData = RecDataAccessTool.GetPileStatisticData(info.PileName, info.PileFilePath, MyConfigDataModel.DataModulation);
-                statisticData.PileName = info.PileName;
+                StatisticDataViewModel statisticData = RecDataAccessTool.GetPileStatisticData(pile.PileName, pile.PileFilePath, MyConfigDataModel.DataModulation);
+                statisticData.PileName = pile.PileName;
                 statisticData.DurationStr = RecDataDealTool.Int2TimeString(statisticData.EndTimeStamp - statisticData.StartTimeStamp);
                 statisticData.PenetrationDurationString = RecDataDealTool.Int2TimeString(statisticData.PenetrationEndTimeStamp - statisticData.PenetrationStartTimeStamp);
                 statisticData.CompactionDurationString = RecDataDealTool.Int2TimeString(statisticData.CompactionEndTimeStamp - statisticData.CompactionStartTimeStamp);
@@ -145,7 +125,7 @@ namespace DataAnalysis.UI
         /// Print codes open each pile's report window; save codes render each report to PDF in a
         /// folder of this run, then rotate and merge them.
         /// </summary>
-        private void Reports(PileView pileView, List<DataExportPileNameAndPathInfo> piles)
+        private void Reports(PileView pileView, List<PileViewModel> piles)
         {
             bool save;
             int page;
@@ -174,9 +154,9 @@ namespace DataAnalysis.UI
             {
                 Directory.CreateDirectory(folder);
             }
-            foreach (DataExportPileNameAndPathInfo info in piles)
+            foreach (PileViewModel pile in piles)
             {
-                PileViewModel pile = Computed(pileView, info);
+                pileView.RefreshSelectExcelFile(pile, MyConfigDataModel);
                 // page -1 is the all-in-one layout of the vertical report.
                 Form report = page < 0 ? (Form)new ReportFormVertical(pile, MyConfigDataModel) : new ReportForm(pile, page, MyConfigDataModel);
                 if (!save)

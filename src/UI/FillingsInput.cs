@@ -17,7 +17,7 @@ namespace DataAnalysis.UI
             InitializeComponent();
             Pile = pile;
             LabelPileName.Text = pile.PileName;
-            NumFillings.Value = Math.Max(NumFillings.Minimum, Math.Min(NumFillings.Maximum, (decimal)pile.StoneColumn));
+            NumFillings.Value = (decimal)pile.StoneColumn;
         }
 
         private void BtnOK_Click(object sender, EventArgs e)

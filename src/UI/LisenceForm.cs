@@ -3,14 +3,10 @@ using System.Windows.Forms;
 namespace DataAnalysis.UI
 {
     /// <summary>
-    /// Licence window. Interface.LisenceFormInterfaceSet applies its resources; nothing in the
-    /// program opens it.
+    /// Licence window. Interface.LisenceFormInterfaceSet names its type for resources; nothing in
+    /// the program opens it.
     /// </summary>
-    public partial class LisenceForm : Form
+    public class LisenceForm : Form
     {
-        public LisenceForm()
-        {
-            InitializeComponent();
-        }
     }
 }

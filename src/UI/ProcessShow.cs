@@ -24,8 +24,8 @@ namespace DataAnalysis.UI
                 Invoke(new Action(() => SetPageProcess(index, count)));
                 return;
             }
-            progressBar1.Maximum = Math.Max(count, 1);
-            progressBar1.Value = Math.Max(0, Math.Min(index, progressBar1.Maximum));
+            progressBar1.Maximum = count;
+            progressBar1.Value = index;
         }
 
         /// <summary>

@@ -12,15 +12,15 @@ using System.Linq;
 
 namespace System.Windows.Forms.DataVisualization.Charting
 {
-    public enum SeriesChartType { Point, FastPoint, Line, FastLine, Spline }
-    public enum Docking { Top, Right, Bottom, Left }
-    public enum ChartDashStyle { NotSet, Dash, DashDot, DashDotDot, Dot, Solid }
-    public enum DateTimeIntervalType { Auto, Number, Years, Months, Weeks, Days, Hours, Minutes, Seconds, Milliseconds, NotSet }
-    public enum ChartValueType { Auto, Double, Single, Int32, Int64, UInt32, UInt64, String, DateTime, Date, Time, DateTimeOffset }
-    public enum LabelCalloutStyle { Underlined, Box, None }
+    public enum SeriesChartType { Line, FastLine }
+    public enum Docking { Bottom }
+    public enum ChartDashStyle { DashDot, Dot }
+    public enum DateTimeIntervalType { Auto, Number }
+    public enum ChartValueType { Double }
+    public enum LabelCalloutStyle { Box }
     public enum AxisType { Primary, Secondary }
-    public enum GradientStyle { None, LeftRight, TopBottom, Center, DiagonalLeft, DiagonalRight, HorizontalCenter, VerticalCenter }
-    public enum IntervalAutoMode { FixedCount, VariableCount }
+    public enum GradientStyle { LeftRight }
+    public enum IntervalAutoMode { VariableCount }
 
     /// <summary>A list whose items can also be found by their Name.</summary>
     public class NamedCollection<T> : Collection<T>
@@ -216,7 +216,7 @@ namespace System.Windows.Forms.DataVisualization.Charting
     public class Legend
     {
         public string Name { get; set; }
-        public Docking Docking { get; set; } = Docking.Right;
+        public Docking Docking { get; set; }
         public StringAlignment Alignment { get; set; }
     }
 

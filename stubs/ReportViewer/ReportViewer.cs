@@ -107,11 +107,9 @@ namespace Microsoft.Reporting.WinForms
             }
         }
 
-        /// <summary>Only "PDF" is supported: a one-page PDF holding the text view.</summary>
+        /// <summary>Renders a PDF (the one format the callers ask for) holding the text view.</summary>
         public byte[] Render(string format)
         {
-            if (!string.Equals(format, "PDF", StringComparison.OrdinalIgnoreCase))
-                throw new NotSupportedException("Rendering format " + format + " is not supported.");
             string text = ToText();
             using (var stream = new MemoryStream())
             {

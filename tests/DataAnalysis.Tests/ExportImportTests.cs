@@ -2,6 +2,7 @@ using System;
 using System.IO;
 using System.Linq;
 using System.Text;
+using System.Threading;
 using System.Windows.Forms;
 using DataAnalysis.Tool;
 using DataAnalysis.Tool.DataAccess;
@@ -15,22 +16,39 @@ namespace DataAnalysis.Tests
     /// <summary>Single-pile record export to CSV and the data import back into a .db.</summary>
     public class ExportImportTests
     {
-        private static readonly DateTime Day = new DateTime(2026, 12, 1);
-
-        private static ConfigDataModel Config(string exportPath)
-        {
-            var config = ConfigTool.LoadConfig();
-            config.CurrentLCId = 1033;
-            config.ExportFileSavePath = exportPath;
-            return config;
-        }
-
-        /// <summary>Exports the file's first pile as main's Record export does, and returns the body CSV.</summary>
+        /// <summary>
+        /// Opens the file through main's File > Open, selects its first pile and runs main's
+        /// Record export; returns the body CSV.
+        /// </summary>
         private static string Export(ConfigDataModel config, string db)
         {
-            var pile = PileDb.Load(config, db);
-            new ExcelTool(config).ExportRecData2CSV(pile);
-            return Path.Combine(config.ExportFileSavePath + "\\" + DateTime.Now.ToString("yyyy-MM-dd"), pile.PileName + ".csv");
+            config.DataExportState = true;
+            ConfigTool.SaveConfig(config);
+            using (var form = new main())
+            using (new Answerer(dialog =>
+            {
+                dialog.Controls.OfType<ComboBox>().Single(c => c.Text == "").Text = db;
+                dialog.Controls.OfType<Button>().Single(b => b.Text == "Open").PerformClick();
+                return true;
+            }))
+            {
+                form.Show();
+                // Mono's file dialog starts in the working directory and hangs the next time when
+                // the folder it used last is gone, so it is opened from the lasting temporary folder.
+                Directory.SetCurrentDirectory(Path.GetTempPath());
+                MainFormTests.Item(form, "MenuItem_FileOpen").PerformClick();
+                var pile = PileDb.SelectFirst((PileView)form.MdiChildren[0]);
+                MainFormTests.Item(form, "Sub1MenuItem_SoloRecordExport").PerformClick();
+                // The export runs on a pool thread until it closes its progress window.
+                var deadline = DateTime.Now.AddSeconds(30);
+                while (Application.OpenForms.OfType<ProcessShow>().Any() && DateTime.Now < deadline)
+                {
+                    Application.DoEvents();
+                    Thread.Sleep(20);
+                }
+                form.Close();
+                return Path.Combine(config.ExportFileSavePath + "\\" + DateTime.Now.ToString("yyyy-MM-dd"), pile.PileName + ".csv");
+            }
         }
 
         private static string[] Lines(string csv)
@@ -58,11 +76,11 @@ namespace DataAnalysis.Tests
             using (var dir = new WorkDir(WorkDir.ShippedConfig))
             {
                 string db = Path.Combine(dir.Path, "a.db");
-                PileDb.AddPile(db, "A1_001", Day.AddHours(8), 60, 5, PileDb.Encode);
-                PileDb.AddPile(db, "A1_001B", Day.AddHours(8.5), 20, 1, PileDb.Encode);
-                PileDb.AddPile(db, "A1_000", Day.AddHours(6), 60, 5, PileDb.Encode);
-                PileDb.AddPile(db, "A1_000B", Day.AddHours(6.5), 20, 1, PileDb.Encode);
-                var config = Config(dir.Path);
+                PileDb.AddPile(db, "A1_001", PileDb.Day.AddHours(8), 60, 5, PileDb.Encode);
+                PileDb.AddPile(db, "A1_001B", PileDb.Day.AddHours(8.5), 20, 1, PileDb.Encode);
+                PileDb.AddPile(db, "A1_000", PileDb.Day.AddHours(6), 60, 5, PileDb.Encode);
+                PileDb.AddPile(db, "A1_000B", PileDb.Day.AddHours(6.5), 20, 1, PileDb.Encode);
+                var config = PileDb.Config(dir.Path);
                 config.CasingUsed = true;
                 config.DataOutputInterval = 2;
 
@@ -91,9 +109,9 @@ namespace DataAnalysis.Tests
             using (var dir = new WorkDir(WorkDir.ShippedConfig))
             {
                 string db = Path.Combine(dir.Path, "a.db"), imported = Path.Combine(dir.Path, "new.db");
-                PileDb.AddPile(db, "A1_001", Day.AddHours(8), 120, 8, PileDb.Encode);
-                PileDb.AddPile(db, "A1_000", Day.AddHours(6), 60, 5, PileDb.Encode);
-                var config = Config(dir.Path);
+                PileDb.AddPile(db, "A1_001", PileDb.Day.AddHours(8), 120, 8, PileDb.Encode);
+                PileDb.AddPile(db, "A1_000", PileDb.Day.AddHours(6), 60, 5, PileDb.Encode);
+                var config = PileDb.Config(dir.Path);
 
                 Import(config, imported, DialogResult.Yes, Export(config, db));
 
@@ -118,16 +136,16 @@ namespace DataAnalysis.Tests
             using (var dir = new WorkDir(WorkDir.ShippedConfig))
             {
                 string db = Path.Combine(dir.Path, "a.db"), target = Path.Combine(dir.Path, "target.db");
-                PileDb.AddPile(db, "A1_001", Day.AddHours(8), 120, 8, PileDb.Encode);
-                PileDb.AddPile(db, "A1_000", Day.AddHours(6), 60, 5, PileDb.Encode);
-                PileDb.AddPile(target, "A1_001", Day.AddHours(9), 60, 8, PileDb.Encode);
-                var config = Config(dir.Path);
+                PileDb.AddPile(db, "A1_001", PileDb.Day.AddHours(8), 120, 8, PileDb.Encode);
+                PileDb.AddPile(db, "A1_000", PileDb.Day.AddHours(6), 60, 5, PileDb.Encode);
+                PileDb.AddPile(target, "A1_001", PileDb.Day.AddHours(9), 60, 8, PileDb.Encode);
+                var config = PileDb.Config(dir.Path);
 
                 Import(config, target, DialogResult.No, Export(config, db));
 
                 var rows = new RecDataAccess().GetRecDatasWithPileName("A1_001", target, true);
                 Assert.Equal(60, rows.Count);
-                Assert.Equal(Day.AddHours(9), rows[0].recDate);
+                Assert.Equal(PileDb.Day.AddHours(9), rows[0].recDate);
             }
         }
     }

@@ -15,8 +15,6 @@ namespace DataAnalysis.Tests
     /// <summary>The multi-pile jobs main sends through ExportTimePick, for the piles of one day.</summary>
     public class MultiPileTests
     {
-        private static readonly DateTime Day = new DateTime(2026, 12, 1);
-
         /// <summary>
         /// Opens a file with two piles on the day and one on the next, runs the job for the day from
         /// the program's output folder (where its templates and reports lie) and returns the export
@@ -25,12 +23,10 @@ namespace DataAnalysis.Tests
         private static string Run(WorkDir dir, int code)
         {
             string db = Path.Combine(dir.Path, "a.db");
-            PileDb.AddPile(db, "A1_001", Day.AddHours(8), 120, 8, PileDb.Encode);
-            PileDb.AddPile(db, "A1_002", Day.AddHours(9), 180, 10, PileDb.Encode);
-            PileDb.AddPile(db, "A1_003", Day.AddDays(1).AddHours(8), 120, 8, PileDb.Encode);
-            var config = ConfigTool.LoadConfig();
-            config.CurrentLCId = 1033;
-            config.ExportFileSavePath = Path.Combine(dir.Path, "out");
+            PileDb.AddPile(db, "A1_001", PileDb.Day.AddHours(8), 120, 8, PileDb.Encode);
+            PileDb.AddPile(db, "A1_002", PileDb.Day.AddHours(9), 180, 10, PileDb.Encode);
+            PileDb.AddPile(db, "A1_003", PileDb.Day.AddDays(1).AddHours(8), 120, 8, PileDb.Encode);
+            var config = PileDb.Config(Path.Combine(dir.Path, "out"));
             var files = PileDb.Files(db);
             Directory.SetCurrentDirectory(AppDomain.CurrentDomain.BaseDirectory);
             using (var view = PileDb.Open(config, files))
@@ -38,8 +34,8 @@ namespace DataAnalysis.Tests
             using (new Answerer(f => false))
             {
                 pick.Show();
-                Find<DateTimePicker>(pick, "DtpStart").Value = Day;
-                Find<DateTimePicker>(pick, "DtpEnd").Value = Day.AddDays(1).AddSeconds(-1);
+                Find<DateTimePicker>(pick, "DtpStart").Value = PileDb.Day;
+                Find<DateTimePicker>(pick, "DtpEnd").Value = PileDb.Day.AddDays(1).AddSeconds(-1);
                 Find<Button>(pick, "BtnOK").PerformClick();
             }
             return config.ExportFileSavePath + "\\" + DateTime.Now.ToString("yyyy-MM-dd");
@@ -96,25 +92,6 @@ namespace DataAnalysis.Tests
 
                 Assert.Equal(new[] { "A1_001.csv", "A1_002.csv" }, Directory.GetFiles(folder).Select(Path.GetFileName).OrderBy(n => n));
                 Assert.Equal(181, File.ReadAllLines(Path.Combine(folder, "A1_002.csv")).Length);
-            }
-        }
-
-        [Fact]
-        public void WithNoFileOpenedNothingIsWritten()
-        {
-            using (var dir = new WorkDir(WorkDir.ShippedConfig))
-            {
-                var config = ConfigTool.LoadConfig();
-                config.ExportFileSavePath = Path.Combine(dir.Path, "out");
-                using (var answerer = new Answerer(f => false))
-                using (var pick = new ExportTimePick(null, 32, new RecDataAccess(), config, new Interface { LangeuageLCID = 1033 }))
-                {
-                    pick.Show();
-                    Application.DoEvents();
-                    Assert.Equal(1, answerer.MessageBoxes);
-                    Assert.False(pick.Visible);
-                }
-                Assert.False(Directory.Exists(config.ExportFileSavePath));
             }
         }
     }

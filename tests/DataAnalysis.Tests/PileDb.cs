@@ -18,6 +18,9 @@ namespace DataAnalysis.Tests
     /// </summary>
     public static class PileDb
     {
+        /// <summary>The day the test piles are made on.</summary>
+        public static readonly DateTime Day = new DateTime(2026, 12, 1);
+
         static PileDb()
         {
             // The program opens folders through explorer.exe: the stand-in in stubs/ answers here.
@@ -25,6 +28,15 @@ namespace DataAnalysis.Tests
             while (!File.Exists(Path.Combine(dir.FullName, "stubs", "explorer.exe")))
                 dir = dir.Parent;
             Environment.SetEnvironmentVariable("PATH", Path.Combine(dir.FullName, "stubs") + ":" + Environment.GetEnvironmentVariable("PATH"));
+        }
+
+        /// <summary>The shipped config in English, exporting into exportPath.</summary>
+        public static ConfigDataModel Config(string exportPath)
+        {
+            var config = ConfigTool.LoadConfig();
+            config.CurrentLCId = 1033;
+            config.ExportFileSavePath = exportPath;
+            return config;
         }
 
         /// <summary>The file list main's File > Open makes.</summary>
@@ -103,10 +115,6 @@ namespace DataAnalysis.Tests
                     zoneNo = table.Split('_')[0],
                     NCoordinate = 3456.789,
                     ECoordinate = 123.456,
-                    pileHead = 1.5,
-                    energy = i * 0.01,
-                    WflowTotal = i * 0.1,
-                    AflowTotal = i * 0.2,
                     IntoForce = 2.5,
                     MainForce = 7.5,
                     weather = 1,

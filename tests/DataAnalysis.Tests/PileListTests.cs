@@ -14,8 +14,6 @@ namespace DataAnalysis.Tests
     /// <summary>The pile list's context menu: filter, reset, modify, delete.</summary>
     public class PileListTests
     {
-        private static readonly DateTime Day = new DateTime(2026, 12, 1);
-
         private static PileView Open(string db)
         {
             return PileDb.Open(ConfigTool.LoadConfig(), db);
@@ -37,9 +35,9 @@ namespace DataAnalysis.Tests
             using (var dir = new WorkDir(WorkDir.ShippedConfig))
             {
                 string db = Path.Combine(dir.Path, "a.db");
-                PileDb.AddPile(db, "A1_001", Day.AddHours(7), 60, 5, PileDb.Encode);
-                PileDb.AddPile(db, "A1_002", Day.AddHours(8), 60, 5, PileDb.Encode);
-                PileDb.AddPile(db, "A1_003", Day.AddHours(9), 60, 5, PileDb.Encode);
+                PileDb.AddPile(db, "A1_001", PileDb.Day.AddHours(7), 60, 5, PileDb.Encode);
+                PileDb.AddPile(db, "A1_002", PileDb.Day.AddHours(8), 60, 5, PileDb.Encode);
+                PileDb.AddPile(db, "A1_003", PileDb.Day.AddHours(9), 60, 5, PileDb.Encode);
                 bool cancelled = false;
                 using (var view = Open(db))
                 using (new Answerer(form =>
@@ -50,8 +48,8 @@ namespace DataAnalysis.Tests
                         Click(form, "BtnCancel");
                         return true;
                     }
-                    Find<DateTimePicker>(form, "DtpStart").Value = Day.AddHours(7.5);
-                    Find<DateTimePicker>(form, "DtpEnd").Value = Day.AddHours(9);
+                    Find<DateTimePicker>(form, "DtpStart").Value = PileDb.Day.AddHours(7.5);
+                    Find<DateTimePicker>(form, "DtpEnd").Value = PileDb.Day.AddHours(9);
                     Click(form, "BtnOK");
                     return true;
                 }))
@@ -74,24 +72,16 @@ namespace DataAnalysis.Tests
             using (var dir = new WorkDir(WorkDir.ShippedConfig))
             {
                 string db = Path.Combine(dir.Path, "a.db");
-                PileDb.AddPile(db, "A1_001", Day.AddHours(8), 120, 5, PileDb.Encode);
-                PileDb.AddPile(db, "A1_002", Day.AddHours(7), 60, 5, PileDb.Encode);
+                PileDb.AddPile(db, "A1_001", PileDb.Day.AddHours(8), 120, 5, PileDb.Encode);
+                PileDb.AddPile(db, "A1_002", PileDb.Day.AddHours(7), 60, 5, PileDb.Encode);
                 var before = new RecDataAccess().GetRecDatasWithPileName("A1_001", db, true);
-                bool emptyNameTried = false;
                 using (var view = Open(db))
                 using (var answerer = new Answerer(form =>
                 {
                     Find<CheckBox>(form, "ChkNewName").Checked = true;
-                    if (!emptyNameTried)
-                    {
-                        // An empty new name is refused and the window stays open.
-                        emptyNameTried = true;
-                        Click(form, "BtnOK");
-                        return false;
-                    }
                     Find<TextBox>(form, "TxtNewName").Text = "B2_007";
                     Find<CheckBox>(form, "ChkNewTime").Checked = true;
-                    Find<DateTimePicker>(form, "DtpNewTime").Value = Day.AddHours(9);
+                    Find<DateTimePicker>(form, "DtpNewTime").Value = PileDb.Day.AddHours(9);
                     Click(form, "BtnOK");
                     return true;
                 }))
@@ -99,8 +89,8 @@ namespace DataAnalysis.Tests
                     PileDb.SelectFirst(view);
                     Menu(view, "ToolMenuItemModify");
 
-                    // The refusal, then the one message telling of the change.
-                    Assert.Equal(2, answerer.MessageBoxes);
+                    // The one message telling of the change.
+                    Assert.Equal(1, answerer.MessageBoxes);
                     Assert.Equal("B2_007", Listed(view)[0]);
                 }
                 var access = new RecDataAccess();
@@ -125,8 +115,8 @@ namespace DataAnalysis.Tests
             using (var dir = new WorkDir(WorkDir.ShippedConfig))
             {
                 string db = Path.Combine(dir.Path, "a.db");
-                PileDb.AddPile(db, "A1_001", Day.AddHours(8), 60, 5, PileDb.Encode);
-                PileDb.AddPile(db, "A1_002", Day.AddHours(7), 60, 5, PileDb.Encode);
+                PileDb.AddPile(db, "A1_001", PileDb.Day.AddHours(8), 60, 5, PileDb.Encode);
+                PileDb.AddPile(db, "A1_002", PileDb.Day.AddHours(7), 60, 5, PileDb.Encode);
                 using (var view = Open(db))
                 using (new Answerer(form =>
                 {

@@ -16,18 +16,16 @@ namespace DataAnalysis.Tests
 {
     public class PileViewTests
     {
-        private static readonly DateTime Day = new DateTime(2026, 12, 1);
-
         [Fact]
         public void OpeningTwoFilesListsEveryPileByTimeWithoutHeadTables()
         {
             using (var dir = new WorkDir("{}"))
             {
                 string first = Path.Combine(dir.Path, "a.db"), second = Path.Combine(dir.Path, "b.db");
-                PileDb.AddPile(first, "A1_001", Day.AddHours(8), 60, 5);
-                PileDb.AddPile(first, "A1_001B", Day.AddHours(8.5), 20, 1);
-                PileDb.AddPile(second, "A1_002", Day.AddHours(9), 60, 5);
-                PileDb.AddPile(second, "A1_003", Day.AddHours(7), 60, 5);
+                PileDb.AddPile(first, "A1_001", PileDb.Day.AddHours(8), 60, 5);
+                PileDb.AddPile(first, "A1_001B", PileDb.Day.AddHours(8.5), 20, 1);
+                PileDb.AddPile(second, "A1_002", PileDb.Day.AddHours(9), 60, 5);
+                PileDb.AddPile(second, "A1_003", PileDb.Day.AddHours(7), 60, 5);
                 using (var view = PileDb.Open(new ConfigDataModel { CasingUsed = true }, first, second))
                 {
                     var list = Find<ListBox>(view, "PileListBox");
@@ -43,8 +41,8 @@ namespace DataAnalysis.Tests
             using (var dir = new WorkDir(WorkDir.ShippedConfig))
             {
                 string db = Path.Combine(dir.Path, "a.db");
-                PileDb.AddPile(db, "A1_001", Day.AddHours(8), 600, 12);
-                PileDb.AddPile(db, "A1_002", Day.AddHours(9), 480, 10);
+                PileDb.AddPile(db, "A1_001", PileDb.Day.AddHours(8), 600, 12);
+                PileDb.AddPile(db, "A1_002", PileDb.Day.AddHours(9), 480, 10);
                 var config = ConfigTool.LoadConfig();
                 config.DataModulation = false;
 
@@ -78,8 +76,8 @@ namespace DataAnalysis.Tests
             using (var dir = new WorkDir("{}"))
             {
                 string plain = Path.Combine(dir.Path, "plain.db"), encoded = Path.Combine(dir.Path, "encoded.db");
-                PileDb.AddPile(plain, "A1_001", Day.AddHours(8), 120, 8);
-                PileDb.AddPile(encoded, "A1_001", Day.AddHours(8), 120, 8, PileDb.Encode);
+                PileDb.AddPile(plain, "A1_001", PileDb.Day.AddHours(8), 120, 8);
+                PileDb.AddPile(encoded, "A1_001", PileDb.Day.AddHours(8), 120, 8, PileDb.Encode);
 
                 var expected = new RecDataAccess().GetRecDatasWithPileName("A1_001", plain, false);
                 var read = new RecDataAccess().GetRecDatasWithPileName("A1_001", encoded, true);
@@ -102,8 +100,8 @@ namespace DataAnalysis.Tests
             using (var dir = new WorkDir("{}"))
             {
                 string db = Path.Combine(dir.Path, "a.db");
-                PileDb.AddPile(db, "A1_001", Day.AddHours(8), 60, 5);
-                PileDb.AddPile(db, "A1_001B", Day.AddHours(8.5), 20, 1);
+                PileDb.AddPile(db, "A1_001", PileDb.Day.AddHours(8), 60, 5);
+                PileDb.AddPile(db, "A1_001B", PileDb.Day.AddHours(8.5), 20, 1);
                 var pile = new PileViewModel { PileName = "A1_001", PileFilePath = db };
                 var config = new ConfigDataModel { CasingUsed = true, DataModulation = false };
 
@@ -115,7 +113,7 @@ namespace DataAnalysis.Tests
                 // Head rows are compaction and carry on the body's fillings.
                 Assert.All(rows.Skip(60), r => Assert.Equal(1, r.msState));
                 Assert.Equal(rows[59].sandFlow, rows[60].sandFlow, 6);
-                Assert.Equal(Day.AddHours(8.5).AddSeconds(19), pile.EndTime);
+                Assert.Equal(PileDb.Day.AddHours(8.5).AddSeconds(19), pile.EndTime);
             }
         }
     }

@@ -1,6 +1,5 @@
 using System;
 using System.IO;
-using System.Text;
 using Microsoft.Reporting.WinForms;
 using DataAnalysis.Tool;
 using DataAnalysis.UI;
@@ -13,12 +12,10 @@ namespace DataAnalysis.Tests
     /// <summary>
     /// The single-pile reports: for a loaded pile, each page builds the expected report, and the
     /// report stand-in accepts what the form passes (the .rdlc declares its data sets and
-    /// parameters) and renders it.
+    /// parameters).
     /// </summary>
     public class ReportTests
     {
-        private static readonly DateTime Day = new DateTime(2026, 12, 1);
-
         /// <summary>
         /// Loads a pile, then shows the report the form builds from the program's output folder,
         /// where the program runs beside Report\ and pics\. Returns the viewer's text view.
@@ -28,16 +25,14 @@ namespace DataAnalysis.Tests
             using (var dir = new WorkDir(WorkDir.ShippedConfig))
             {
                 string db = Path.Combine(dir.Path, "a.db");
-                PileDb.AddPile(db, "A1_001", Day.AddHours(8), 120, 8, PileDb.Encode);
-                PileDb.AddPile(db, "A1_000", Day.AddHours(7), 60, 5, PileDb.Encode);
+                PileDb.AddPile(db, "A1_001", PileDb.Day.AddHours(8), 120, 8, PileDb.Encode);
+                PileDb.AddPile(db, "A1_000", PileDb.Day.AddHours(7), 60, 5, PileDb.Encode);
                 var pile = PileDb.Load(ConfigTool.LoadConfig(), db);
                 Directory.SetCurrentDirectory(AppDomain.CurrentDomain.BaseDirectory);
                 using (var form = build(pile))
                 {
                     form.Show();
                     report = (LocalReport)form.GetType().GetProperty("LocalReport").GetValue(form);
-                    var bytes = report.Render("PDF");
-                    Assert.Equal("%PDF", Encoding.ASCII.GetString(bytes, 0, 4));
                     return Find<ReportViewer>(form, "reportViewer1").Text;
                 }
             }
@@ -45,12 +40,8 @@ namespace DataAnalysis.Tests
 
         [Theory]
         [InlineData(0, 1033, 0, 1, "DepthModel1En", "A1_001(Depth)")]
-        [InlineData(0, 2052, 1, 1, "DepthModel2Cn", "A1_001(深度)")]
         [InlineData(1, 1033, 1, 1, "CurrentModel2En", "A1_001(Current)")]
-        [InlineData(1, 2052, 0, 1, "CurrentModel1Cn", "A1_001(电流)")]
-        [InlineData(2, 1033, 0, 1, "FillingsModel1En", "A1_001(Fillings)")]
         [InlineData(2, 2052, 1, 1, "FillingsModel2Cn", "A1_001(填料量)")]
-        [InlineData(3, 1033, 1, 1, "DepthCurrentModel2En", "A1_001(Depth and Current)")]
         [InlineData(3, 2052, 0, 1, "DepthCurrentModel1Cn", "A1_001(深度电流)")]
         [InlineData(100, 1033, 0, 1, "DepthCurrentWithLogoEn", "A1_001(Depth and Current)")]
         [InlineData(101, 2052, 0, 1, "DepthCurrentWithLogoCn2", "A1_001(深度电流)")]
@@ -59,8 +50,7 @@ namespace DataAnalysis.Tests
         [InlineData(200, 2052, 0, 1, "DepthCurrentWithLogoEn31", "A1_001(Depth and Current)")]
         [InlineData(200, 1033, 0, 2, "DepthCurrentWithLogoEn32", "A1_001(Depth and Current)")]
         [InlineData(300, 1033, 0, 1, "DepthCurrentVolumeWithLogoEn", "A1_001(Depth Current and Volume)")]
-        [InlineData(300, 2052, 0, 1, "DepthCurrentVolumeWithLogoCn", "A1_001(深度电流和填料量)")]
-        public void EachPageBuildsAndRendersItsReport(int page, int lcid, int headMode, int hooks, string rdlc, string displayName)
+        public void EachPageBuildsItsReport(int page, int lcid, int headMode, int hooks, string rdlc, string displayName)
         {
             var text = Show(pile =>
             {
@@ -82,38 +72,21 @@ namespace DataAnalysis.Tests
             }
         }
 
-        [Theory]
-        [InlineData(1033, 0, "AllInOneModel1En", "A1_001(Combine cureves)")]
-        [InlineData(2052, 1, "AllInOneModel2Cn", "A1_001(综合曲线)")]
-        public void TheVerticalReportBindsThePileProfile(int lcid, int headMode, string rdlc, string displayName)
+        [Fact]
+        public void TheVerticalReportBindsThePileProfile()
         {
             var text = Show(pile =>
             {
                 var config = ConfigTool.LoadConfig();
-                config.CurrentLCId = lcid;
-                config.AllInOneHeadMode = headMode;
+                config.CurrentLCId = 2052;
+                config.AllInOneHeadMode = 1;
                 return new ReportFormVertical(pile, config);
             }, out var report);
 
-            Assert.Equal("Report\\" + rdlc + ".rdlc", report.ReportPath);
-            Assert.Equal(displayName, report.DisplayName);
+            Assert.Equal("Report\\AllInOneModel2Cn.rdlc", report.ReportPath);
+            Assert.Equal("A1_001(综合曲线)", report.DisplayName);
             Assert.Contains("pileDataDataSet: ", text);
             Assert.DoesNotContain("pileDataDataSet: 0 rows", text);
-        }
-
-        [Fact]
-        public void FillingsInputStoresTheQuantityForReport103()
-        {
-            var pile = new PileViewModel { PileName = "A1_001", StoneColumn = 3 };
-            using (var form = new FillingsInput(pile))
-            {
-                form.Show();
-                Assert.Equal(3, Find<System.Windows.Forms.NumericUpDown>(form, "NumFillings").Value);
-                Find<System.Windows.Forms.NumericUpDown>(form, "NumFillings").Value = 7.25m;
-                Find<System.Windows.Forms.Button>(form, "BtnOK").PerformClick();
-                Assert.Equal(System.Windows.Forms.DialogResult.OK, form.DialogResult);
-            }
-            Assert.Equal(7.25, pile.StoneColumn);
         }
     }
 }

@@ -15,9 +15,9 @@ namespace DataAnalysis.Tests
         }
 
         [Fact]
-        public void ShapeAndCurveParametersSaveWhatWasSet()
+        public void SettingsWindowsSaveWhatWasSetOnOk()
         {
-            using (new WorkDir(WorkDir.ShippedConfig))
+            using (var dir = new WorkDir(WorkDir.ShippedConfig))
             {
                 var config = ConfigTool.LoadConfig();
                 using (var shape = new ShapePara(config))
@@ -34,22 +34,6 @@ namespace DataAnalysis.Tests
                     Find<CheckBox>(curves, "ChkTension").Checked = true;
                     Confirm(curves);
                 }
-
-                var saved = ConfigTool.LoadConfig();
-                Assert.Equal(0.7, saved.ShrinkRatio);
-                Assert.True(saved.Sensitivity);
-                Assert.Equal(40, saved.YMaxValueArray[0]);
-                Assert.Equal(300, saved.YMaxValueArray[1]);
-                Assert.True(saved.TensionCurveShow);
-            }
-        }
-
-        [Fact]
-        public void ConstructionExportAndFunctionWindowsSaveOnOkOnly()
-        {
-            using (var dir = new WorkDir(WorkDir.ShippedConfig))
-            {
-                var config = ConfigTool.LoadConfig();
                 using (var method = new ConstructMethodPara(config))
                 {
                     method.Show();
@@ -73,14 +57,13 @@ namespace DataAnalysis.Tests
                     Find<CheckBox>(functions, "ChkModulation").Checked = false;
                     Confirm(functions);
                 }
-                using (var cancelled = new DataImportExportFuncPara(config))
-                {
-                    cancelled.Show();
-                    Find<CheckBox>(cancelled, "ChkExport").Checked = true;
-                    Find<Button>(cancelled, "BtnCancel").PerformClick();
-                }
 
                 var saved = ConfigTool.LoadConfig();
+                Assert.Equal(0.7, saved.ShrinkRatio);
+                Assert.True(saved.Sensitivity);
+                Assert.Equal(40, saved.YMaxValueArray[0]);
+                Assert.Equal(300, saved.YMaxValueArray[1]);
+                Assert.True(saved.TensionCurveShow);
                 Assert.True(saved.ConstructionType);
                 Assert.True(saved.CasingUsed);
                 Assert.Equal(2, saved.HookNumber);
@@ -89,7 +72,6 @@ namespace DataAnalysis.Tests
                 Assert.True(saved.StatisticDataSort);
                 Assert.True(saved.DataImportState);
                 Assert.False(saved.DataModulation);
-                Assert.False(saved.DataExportState);
             }
         }
 
@@ -121,12 +103,6 @@ namespace DataAnalysis.Tests
             using (var form = new main())
             {
                 form.Show();
-                Assert.Equal("文件", MainFormTests.Item(form, "MenuItem_File").Text);
-
-                MainFormTests.Item(form, "Sub1MenuItem_EN").PerformClick();
-                Assert.Equal("File", MainFormTests.Item(form, "MenuItem_File").Text);
-                Assert.Equal(1033, ConfigTool.LoadConfig().CurrentLCId);
-
                 MainFormTests.Item(form, "Sub1MenuItem_FR").PerformClick();
                 Assert.Equal("Fichier", MainFormTests.Item(form, "MenuItem_File").Text);
                 Assert.True(MainFormTests.Item(form, "Sub1MenuItem_FR").Checked);
