@@ -47,7 +47,7 @@ namespace DataAnalysis.Tests
                     Thread.Sleep(20);
                 }
                 form.Close();
-                return Path.Combine(config.ExportFileSavePath + "\\" + DateTime.Now.ToString("yyyy-MM-dd"), pile.PileName + ".csv");
+                return Path.Combine(PileDb.ExportFolder(config), pile.PileName + ".csv");
             }
         }
 
@@ -97,7 +97,7 @@ namespace DataAnalysis.Tests
                 Assert.Equal("2.5", second[32]);
                 Assert.Equal("7.5", second[33]);
                 Assert.Equal("1", second[38]);
-                var head = Lines(Path.Combine(config.ExportFileSavePath + "\\" + DateTime.Now.ToString("yyyy-MM-dd"), "A1_001B.csv"));
+                var head = Lines(Path.Combine(PileDb.ExportFolder(config), "A1_001B.csv"));
                 Assert.Equal(11, head.Length);
                 Assert.StartsWith("10,2026-12-01,08:30:18,", head[10]);
             }

@@ -38,7 +38,7 @@ namespace DataAnalysis.Tests
                 Find<DateTimePicker>(pick, "DtpEnd").Value = PileDb.Day.AddDays(1).AddSeconds(-1);
                 Find<Button>(pick, "BtnOK").PerformClick();
             }
-            return config.ExportFileSavePath + "\\" + DateTime.Now.ToString("yyyy-MM-dd");
+            return PileDb.ExportFolder(config);
         }
 
         [Fact]

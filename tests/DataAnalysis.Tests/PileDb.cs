@@ -39,6 +39,12 @@ namespace DataAnalysis.Tests
             return config;
         }
 
+        /// <summary>Today's folder of the exports, as the program names it.</summary>
+        public static string ExportFolder(ConfigDataModel config)
+        {
+            return config.ExportFileSavePath + "\\" + DateTime.Now.ToString("yyyy-MM-dd");
+        }
+
         /// <summary>The file list main's File > Open makes.</summary>
         public static List<DBFileInfoViewModel> Files(params string[] dbPaths)
         {
