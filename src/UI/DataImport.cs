@@ -54,30 +54,37 @@ namespace DataAnalysis.UI
             ExcelTool excelTool = new ExcelTool(MyConfigDataModel);
             ProcessShow processShow = new ProcessShow();
             processShow.Show();
-            foreach (string csvFile in ListCsvFiles.Items)
+            // An import the user stops on a bad line ends here too.
+            try
             {
-                string tableName = Path.GetFileNameWithoutExtension(csvFile);
-                List<DataModel.RawRecordDataModel> rows = excelTool.ReadExcelCSVFile(csvFile);
-                RecDataAccessTool.CreateConnection(TxtDbFile.Text);
-                if (RecDataAccessTool.GetPileNameList(true).Any(c => string.Equals(c, tableName, StringComparison.OrdinalIgnoreCase)))
+                foreach (string csvFile in ListCsvFiles.Items)
                 {
-                    if (InterfaceTool.MsgboxPileDataImportDuplicateTableFoundInfo(tableName) != DialogResult.Yes)
+                    string tableName = Path.GetFileNameWithoutExtension(csvFile);
+                    List<DataModel.RawRecordDataModel> rows = excelTool.ReadExcelCSVFile(csvFile);
+                    RecDataAccessTool.CreateConnection(TxtDbFile.Text);
+                    if (RecDataAccessTool.GetPileNameList(true).Any(c => string.Equals(c, tableName, StringComparison.OrdinalIgnoreCase)))
                     {
-                        continue;
+                        if (InterfaceTool.MsgboxPileDataImportDuplicateTableFoundInfo(tableName) != DialogResult.Yes)
+                        {
+                            continue;
+                        }
+                        RecDataAccessTool.EraseTableData(tableName);
                     }
-                    RecDataAccessTool.EraseTableData(tableName);
-                }
-                else
-                {
-                    RecDataAccessTool.CreatTableData(tableName);
-                }
-                for (int i = 0; i < rows.Count; i++)
-                {
-                    processShow.SetPageProcess(i + 1, rows.Count);
-                    RecDataAccessTool.InsertDataToDB(rows[i], tableName);
+                    else
+                    {
+                        RecDataAccessTool.CreatTableData(tableName);
+                    }
+                    for (int i = 0; i < rows.Count; i++)
+                    {
+                        processShow.SetPageProcess(i + 1, rows.Count);
+                        RecDataAccessTool.InsertDataToDB(rows[i], tableName);
+                    }
                 }
             }
-            processShow.ProcessEnd();
+            finally
+            {
+                processShow.ProcessEnd();
+            }
         }
 
         private void BtnCancel_Click(object sender, EventArgs e)
