@@ -8,6 +8,7 @@ using System.Linq;
 using System.Text;
 using DataAnalysis.UI.DataModel;
 using System.Drawing;
+using System.Globalization;
 using System.Windows.Forms; 
 using NPOI.XSSF.UserModel;
 using System.Management;
@@ -49,9 +50,9 @@ namespace DataAnalysis.Tool
 
              StringBuilder strTitle = new StringBuilder();
              StringBuilder strData = new StringBuilder();
-             // The CSV is written in GB2312 so the Chinese headers come out right.
-             // ReadExcelCSVFile reads back with Encoding.Default, so a round trip of non-ASCII
-             // text only matches when the system ANSI code page agrees.
+             // The CSV is written in GB2312 so the Chinese headers come out right, and
+             // ReadExcelCSVFile reads it back in GB2312. Numbers are written in the invariant
+             // culture, so a decimal comma never adds a field.
              StreamWriter logStreamHandle = new StreamWriter(new FileStream(file, FileMode.CreateNew),System.Text.Encoding.GetEncoding("GB2312"));
 
              // Only records whose currentTime lies inside the pile-body window are exported, and
@@ -61,8 +62,8 @@ namespace DataAnalysis.Tool
              
              int ProcessIndex = 0;
              int DataCount = 0;
-             // When the window holds no records, the header is never written and this writer is
-             // never closed, which leaves an open handle on the file that was just created.
+             // When the window holds no records, the header is never written and the file stays
+             // empty.
              if (ExportList.Count > 0)
              {
                  // Any LCID other than these four leaves strTitle empty, and a blank first line is
@@ -120,52 +121,52 @@ namespace DataAnalysis.Tool
                          strData.Append(DataCount.ToString() + ",");
                          strData.Append(recDataModel.recDate.ToString("yyyy-MM-dd") + ",");
                          strData.Append(recDataModel.recDate.ToString("HH:mm:ss") + ",");
-                         strData.Append(recDataModel.current.ToString() + ",");
-                         strData.Append(recDataModel.depth.ToString() + ",");
+                         strData.Append(recDataModel.current.ToString(CultureInfo.InvariantCulture) + ",");
+                         strData.Append(recDataModel.depth.ToString(CultureInfo.InvariantCulture) + ",");
                          // Writing the pile number as ="..." makes Excel keep it as text, so
                          // leading zeros and dash-like names are not reformatted; ReadExcelCSVFile
                          // strips this wrapper back off when it reads column 5.
                          strData.Append("=\"" + recDataModel.pointNo + "\",");
                          strData.Append(recDataModel.zoneNo + ",");
-                         strData.Append(recDataModel.sandFlow.ToString() + ",");
+                         strData.Append(recDataModel.sandFlow.ToString(CultureInfo.InvariantCulture) + ",");
                          strData.Append(recDataModel.currentTime.ToString() + ",");
                          strData.Append(recDataModel.msState.ToString() + ",");
-                         strData.Append(recDataModel.msCurrent.ToString() + ",");
-                         strData.Append(recDataModel.NCoordinate.ToString() + ",");
-                         strData.Append(recDataModel.ECoordinate.ToString() + ",");
-                         strData.Append(recDataModel.designDepth.ToString() + ",");
+                         strData.Append(recDataModel.msCurrent.ToString(CultureInfo.InvariantCulture) + ",");
+                         strData.Append(recDataModel.NCoordinate.ToString(CultureInfo.InvariantCulture) + ",");
+                         strData.Append(recDataModel.ECoordinate.ToString(CultureInfo.InvariantCulture) + ",");
+                         strData.Append(recDataModel.designDepth.ToString(CultureInfo.InvariantCulture) + ",");
                          strData.Append(recDataModel.addCount.ToString() + ",");
-                         strData.Append(recDataModel.Wflow.ToString() + ",");
-                         strData.Append(recDataModel.Aflow.ToString() + ",");
-                         strData.Append(recDataModel.WPressure.ToString() + ",");
-                         strData.Append(recDataModel.WflowTotal.ToString() + ",");
-                         strData.Append(recDataModel.AflowTotal.ToString() + ",");
-                         strData.Append(recDataModel.compactionDepth.ToString() + ",");
+                         strData.Append(recDataModel.Wflow.ToString(CultureInfo.InvariantCulture) + ",");
+                         strData.Append(recDataModel.Aflow.ToString(CultureInfo.InvariantCulture) + ",");
+                         strData.Append(recDataModel.WPressure.ToString(CultureInfo.InvariantCulture) + ",");
+                         strData.Append(recDataModel.WflowTotal.ToString(CultureInfo.InvariantCulture) + ",");
+                         strData.Append(recDataModel.AflowTotal.ToString(CultureInfo.InvariantCulture) + ",");
+                         strData.Append(recDataModel.compactionDepth.ToString(CultureInfo.InvariantCulture) + ",");
                          strData.Append(recDataModel.totalTimes.ToString() + ",");
                          strData.Append(recDataModel.remainTimes.ToString() + ",");
-                         strData.Append(recDataModel.depthMax.ToString() + ",");
+                         strData.Append(recDataModel.depthMax.ToString(CultureInfo.InvariantCulture) + ",");
                          strData.Append(recDataModel.LZType.ToString() + ",");
                          strData.Append(recDataModel.LZSTART.ToString() + ",");
                          strData.Append(recDataModel.lzts.ToString() + ",");  
-                         strData.Append(recDataModel.GPSN.ToString() + ",");
-                         strData.Append(recDataModel.GPSE.ToString() + ",");
-                         strData.Append(recDataModel.pileHead.ToString() + ",");
-                         strData.Append(recDataModel.stoneDensity.ToString() + ",");
-                         strData.Append(recDataModel.compactedDensity.ToString() + ",");
-                         strData.Append(recDataModel.IntoForce.ToString() + ",");
-                         strData.Append(recDataModel.MainForce.ToString() + ",");
+                         strData.Append(recDataModel.GPSN.ToString(CultureInfo.InvariantCulture) + ",");
+                         strData.Append(recDataModel.GPSE.ToString(CultureInfo.InvariantCulture) + ",");
+                         strData.Append(recDataModel.pileHead.ToString(CultureInfo.InvariantCulture) + ",");
+                         strData.Append(recDataModel.stoneDensity.ToString(CultureInfo.InvariantCulture) + ",");
+                         strData.Append(recDataModel.compactedDensity.ToString(CultureInfo.InvariantCulture) + ",");
+                         strData.Append(recDataModel.IntoForce.ToString(CultureInfo.InvariantCulture) + ",");
+                         strData.Append(recDataModel.MainForce.ToString(CultureInfo.InvariantCulture) + ",");
                          strData.Append(recDataModel.PileCode + ",");
                          strData.Append(recDataModel.MachineNo + ",");
-                         strData.Append(recDataModel.VibroSpeed.ToString() + ",");
-                         strData.Append(recDataModel.VibroAccelerate.ToString() + ",");
+                         strData.Append(recDataModel.VibroSpeed.ToString(CultureInfo.InvariantCulture) + ",");
+                         strData.Append(recDataModel.VibroAccelerate.ToString(CultureInfo.InvariantCulture) + ",");
                          strData.Append(recDataModel.weather.ToString() + ",");
-                         strData.Append(recDataModel.power.ToString() + ",");
-                         strData.Append(recDataModel.energy.ToString());
+                         strData.Append(recDataModel.power.ToString(CultureInfo.InvariantCulture) + ",");
+                         strData.Append(recDataModel.energy.ToString(CultureInfo.InvariantCulture));
                          logStreamHandle.WriteLine(strData);
                      }
                  }
-                 logStreamHandle.Close();
              }
+             logStreamHandle.Close();
 
              // The pile-head segment goes to a separate file with a "B" suffix. It reuses the same
              // interval and numbering rules, but its counters and header restart from zero.
@@ -178,7 +179,7 @@ namespace DataAnalysis.Tool
                  }
 
                  // The file is created, and this writer opened, before the emptiness check. With
-                 // no pile-head records the empty file stays on disk and the writer is left open.
+                 // no pile-head records the empty file stays on disk.
                  logStreamHandle = new StreamWriter(new FileStream(file, FileMode.CreateNew), System.Text.Encoding.GetEncoding("GB2312"));
                  ProcessIndex = 0;
                  DataCount = 0;
@@ -226,49 +227,49 @@ namespace DataAnalysis.Tool
                              strData.Append(DataCount.ToString() + ",");
                              strData.Append(recDataModel.recDate.ToString("yyyy-MM-dd") + ",");
                              strData.Append(recDataModel.recDate.ToString("HH:mm:ss") + ",");
-                             strData.Append(recDataModel.current.ToString() + ",");
-                             strData.Append(recDataModel.depth.ToString() + ",");
+                             strData.Append(recDataModel.current.ToString(CultureInfo.InvariantCulture) + ",");
+                             strData.Append(recDataModel.depth.ToString(CultureInfo.InvariantCulture) + ",");
                              strData.Append("=\"" + recDataModel.pointNo + "\",");
                              strData.Append(recDataModel.zoneNo + ",");
-                             strData.Append(recDataModel.sandFlow.ToString() + ",");
+                             strData.Append(recDataModel.sandFlow.ToString(CultureInfo.InvariantCulture) + ",");
                              strData.Append(recDataModel.currentTime.ToString() + ",");
                              strData.Append(recDataModel.msState.ToString() + ",");
-                             strData.Append(recDataModel.msCurrent.ToString() + ",");
-                             strData.Append(recDataModel.NCoordinate.ToString() + ",");
-                             strData.Append(recDataModel.ECoordinate.ToString() + ",");
-                             strData.Append(recDataModel.designDepth.ToString() + ",");
+                             strData.Append(recDataModel.msCurrent.ToString(CultureInfo.InvariantCulture) + ",");
+                             strData.Append(recDataModel.NCoordinate.ToString(CultureInfo.InvariantCulture) + ",");
+                             strData.Append(recDataModel.ECoordinate.ToString(CultureInfo.InvariantCulture) + ",");
+                             strData.Append(recDataModel.designDepth.ToString(CultureInfo.InvariantCulture) + ",");
                              strData.Append(recDataModel.addCount.ToString() + ",");
-                             strData.Append(recDataModel.Wflow.ToString() + ",");
-                             strData.Append(recDataModel.Aflow.ToString() + ",");
-                             strData.Append(recDataModel.WPressure.ToString() + ",");
-                             strData.Append(recDataModel.WflowTotal.ToString() + ",");
-                             strData.Append(recDataModel.AflowTotal.ToString() + ",");
-                             strData.Append(recDataModel.compactionDepth.ToString() + ",");
+                             strData.Append(recDataModel.Wflow.ToString(CultureInfo.InvariantCulture) + ",");
+                             strData.Append(recDataModel.Aflow.ToString(CultureInfo.InvariantCulture) + ",");
+                             strData.Append(recDataModel.WPressure.ToString(CultureInfo.InvariantCulture) + ",");
+                             strData.Append(recDataModel.WflowTotal.ToString(CultureInfo.InvariantCulture) + ",");
+                             strData.Append(recDataModel.AflowTotal.ToString(CultureInfo.InvariantCulture) + ",");
+                             strData.Append(recDataModel.compactionDepth.ToString(CultureInfo.InvariantCulture) + ",");
                              strData.Append(recDataModel.totalTimes.ToString() + ",");
                              strData.Append(recDataModel.remainTimes.ToString() + ",");
-                             strData.Append(recDataModel.depthMax.ToString() + ",");
+                             strData.Append(recDataModel.depthMax.ToString(CultureInfo.InvariantCulture) + ",");
                              strData.Append(recDataModel.LZType.ToString() + ",");
                              strData.Append(recDataModel.LZSTART.ToString() + ",");
                              strData.Append(recDataModel.lzts.ToString() + ",");
-                             strData.Append(recDataModel.GPSN.ToString() + ",");
-                             strData.Append(recDataModel.GPSE.ToString() + ",");
-                             strData.Append(recDataModel.pileHead.ToString() + ",");
-                             strData.Append(recDataModel.stoneDensity.ToString() + ",");
-                             strData.Append(recDataModel.compactedDensity.ToString() + ",");
-                             strData.Append(recDataModel.IntoForce.ToString() + ",");
-                             strData.Append(recDataModel.MainForce.ToString() + ",");
+                             strData.Append(recDataModel.GPSN.ToString(CultureInfo.InvariantCulture) + ",");
+                             strData.Append(recDataModel.GPSE.ToString(CultureInfo.InvariantCulture) + ",");
+                             strData.Append(recDataModel.pileHead.ToString(CultureInfo.InvariantCulture) + ",");
+                             strData.Append(recDataModel.stoneDensity.ToString(CultureInfo.InvariantCulture) + ",");
+                             strData.Append(recDataModel.compactedDensity.ToString(CultureInfo.InvariantCulture) + ",");
+                             strData.Append(recDataModel.IntoForce.ToString(CultureInfo.InvariantCulture) + ",");
+                             strData.Append(recDataModel.MainForce.ToString(CultureInfo.InvariantCulture) + ",");
                              strData.Append(recDataModel.PileCode + ",");
                              strData.Append(recDataModel.MachineNo + ",");
-                             strData.Append(recDataModel.VibroSpeed.ToString() + ",");
-                             strData.Append(recDataModel.VibroAccelerate.ToString() + ",");
+                             strData.Append(recDataModel.VibroSpeed.ToString(CultureInfo.InvariantCulture) + ",");
+                             strData.Append(recDataModel.VibroAccelerate.ToString(CultureInfo.InvariantCulture) + ",");
                              strData.Append(recDataModel.weather.ToString() + ",");
-                             strData.Append(recDataModel.power.ToString() + ",");
-                             strData.Append(recDataModel.energy.ToString());
+                             strData.Append(recDataModel.power.ToString(CultureInfo.InvariantCulture) + ",");
+                             strData.Append(recDataModel.energy.ToString(CultureInfo.InvariantCulture));
                              logStreamHandle.WriteLine(strData);
                          }
                      }
-                     logStreamHandle.Close();
                  }
+                 logStreamHandle.Close();
              }
 
              if (ProcessCompleteEvent != null)
@@ -288,7 +289,7 @@ namespace DataAnalysis.Tool
             List<RawRecordDataModel> result = new List<RawRecordDataModel>();            
             int iCellIndex = 1;
             int iRecordIndex = iCellIndex;
-            System.Text.Encoding encoding = System.Text.Encoding.Default;
+            System.Text.Encoding encoding = System.Text.Encoding.GetEncoding("GB2312");
             FileStream stream = System.IO.File.Open(filePath, FileMode.Open, FileAccess.Read);
             StreamReader ExcelStreamReader = new StreamReader(stream, encoding);
             string sLine = "";
@@ -312,12 +313,12 @@ namespace DataAnalysis.Tool
                     // IndexOutOfRangeException, and the catch below handles it like any other
                     // parse error.
                     rawData.rowId = int.Parse(ChildrenStr[0]);
-                    // Parsing uses the current culture. Files written on a machine with another
-                    // decimal separator or date order can fail to parse here.
+                    // Numbers are parsed in the invariant culture they are written in, whatever
+                    // the machine's decimal separator.
                     rawData.recDate = DateTime.Parse(ChildrenStr[1]);
                     rawData.recTime = TimeSpan.Parse(ChildrenStr[2]);
-                    rawData.current = double.Parse(ChildrenStr[3]);
-                    rawData.depth = double.Parse(ChildrenStr[4]);
+                    rawData.current = double.Parse(ChildrenStr[3], CultureInfo.InvariantCulture);
+                    rawData.depth = double.Parse(ChildrenStr[4], CultureInfo.InvariantCulture);
                     if (ChildrenStr[5].IndexOf("=\"") >= 0)
                     {
                         // Substring(1) drops the leading '=' and the quote characters are turned
@@ -330,40 +331,40 @@ namespace DataAnalysis.Tool
                         rawData.pointNo = ChildrenStr[5];
                     }
                     rawData.zoneNo = ChildrenStr[6];
-                    rawData.sandFlow = double.Parse(ChildrenStr[7]);
+                    rawData.sandFlow = double.Parse(ChildrenStr[7], CultureInfo.InvariantCulture);
                     rawData.currentTime = int.Parse(ChildrenStr[8]);
                     rawData.msState = int.Parse(ChildrenStr[9]);
-                    rawData.msCurrent = double.Parse(ChildrenStr[10]);
-                    rawData.NCoordinate = double.Parse(ChildrenStr[11]);
-                    rawData.ECoordinate = double.Parse(ChildrenStr[12]);
-                    rawData.designDepth = double.Parse(ChildrenStr[13]);
+                    rawData.msCurrent = double.Parse(ChildrenStr[10], CultureInfo.InvariantCulture);
+                    rawData.NCoordinate = double.Parse(ChildrenStr[11], CultureInfo.InvariantCulture);
+                    rawData.ECoordinate = double.Parse(ChildrenStr[12], CultureInfo.InvariantCulture);
+                    rawData.designDepth = double.Parse(ChildrenStr[13], CultureInfo.InvariantCulture);
                     rawData.addCount = int.Parse(ChildrenStr[14]);
-                    rawData.Wflow = double.Parse(ChildrenStr[15]);
-                    rawData.Aflow = double.Parse(ChildrenStr[16]);
-                    rawData.WPressure = double.Parse(ChildrenStr[17]);
-                    rawData.WflowTotal = double.Parse(ChildrenStr[18]);
-                    rawData.AflowTotal = double.Parse(ChildrenStr[19]);
-                    rawData.compactionDepth = double.Parse(ChildrenStr[20]);
+                    rawData.Wflow = double.Parse(ChildrenStr[15], CultureInfo.InvariantCulture);
+                    rawData.Aflow = double.Parse(ChildrenStr[16], CultureInfo.InvariantCulture);
+                    rawData.WPressure = double.Parse(ChildrenStr[17], CultureInfo.InvariantCulture);
+                    rawData.WflowTotal = double.Parse(ChildrenStr[18], CultureInfo.InvariantCulture);
+                    rawData.AflowTotal = double.Parse(ChildrenStr[19], CultureInfo.InvariantCulture);
+                    rawData.compactionDepth = double.Parse(ChildrenStr[20], CultureInfo.InvariantCulture);
                     rawData.totalTimes = int.Parse(ChildrenStr[21]);
                     rawData.remainTimes = int.Parse(ChildrenStr[22]);
-                    rawData.depthMax = double.Parse(ChildrenStr[23]);
+                    rawData.depthMax = double.Parse(ChildrenStr[23], CultureInfo.InvariantCulture);
                     rawData.LZType = int.Parse(ChildrenStr[24]);
                     rawData.LZSTART = int.Parse(ChildrenStr[25]);
                     rawData.lzts = int.Parse(ChildrenStr[26]);
-                    rawData.GPSN = double.Parse(ChildrenStr[27]);
-                    rawData.GPSE = double.Parse(ChildrenStr[28]);
-                    rawData.pileHead = double.Parse(ChildrenStr[29]);
-                    rawData.stoneDensity = double.Parse(ChildrenStr[30]);
-                    rawData.compactedDensity = double.Parse(ChildrenStr[31]);
-                    rawData.IntoForce = double.Parse(ChildrenStr[32]);
-                    rawData.MainForce = double.Parse(ChildrenStr[33]);
+                    rawData.GPSN = double.Parse(ChildrenStr[27], CultureInfo.InvariantCulture);
+                    rawData.GPSE = double.Parse(ChildrenStr[28], CultureInfo.InvariantCulture);
+                    rawData.pileHead = double.Parse(ChildrenStr[29], CultureInfo.InvariantCulture);
+                    rawData.stoneDensity = double.Parse(ChildrenStr[30], CultureInfo.InvariantCulture);
+                    rawData.compactedDensity = double.Parse(ChildrenStr[31], CultureInfo.InvariantCulture);
+                    rawData.IntoForce = double.Parse(ChildrenStr[32], CultureInfo.InvariantCulture);
+                    rawData.MainForce = double.Parse(ChildrenStr[33], CultureInfo.InvariantCulture);
                     rawData.PileCode = ChildrenStr[34];
                     rawData.MachineNo = ChildrenStr[35];
-                    rawData.VibroSpeed = double.Parse(ChildrenStr[36]);
-                    rawData.VibroAccelerate = double.Parse(ChildrenStr[37]);
+                    rawData.VibroSpeed = double.Parse(ChildrenStr[36], CultureInfo.InvariantCulture);
+                    rawData.VibroAccelerate = double.Parse(ChildrenStr[37], CultureInfo.InvariantCulture);
                     rawData.weather = int.Parse(ChildrenStr[38]);
-                    rawData.power = double.Parse(ChildrenStr[39]);
-                    rawData.energy = double.Parse(ChildrenStr[40]);
+                    rawData.power = double.Parse(ChildrenStr[39], CultureInfo.InvariantCulture);
+                    rawData.energy = double.Parse(ChildrenStr[40], CultureInfo.InvariantCulture);
                     // This call gets the list of rows accepted so far, before rawData itself is
                     // added.
                     RecDataDealToolInstance.ImportCSVDataGetRight(rawData,result);
@@ -388,13 +389,17 @@ namespace DataAnalysis.Tool
                 {
                     ExcelStreamReader.Close();
                     stream.Close();
-                    // Only English and Chinese abort with an exception. For any other LCID the
-                    // code falls through to the final return, and the partial list comes back as
-                    // if the user had answered Yes.
+                    // The four languages abort with an exception. For any other LCID the code falls
+                    // through to the final return, and the partial list comes back as if the user
+                    // had answered Yes.
                     switch (this.configDataModel.CurrentLCId)
                     {
                         case 1033:
                             throw new Exception("Import terminated");
+                        case 1034:
+                            throw new Exception("Importación terminada");
+                        case 1036:
+                            throw new Exception("Importation terminée");
                         case 2052:
                             throw new Exception("导入终止");
                         default:

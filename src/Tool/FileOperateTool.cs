@@ -49,7 +49,7 @@ namespace DataAnalysis.Tool
 
                 String inpath = fileName; //輸入檔名
                 //輸出檔名
-                String outpath = fileName.Split('.')[0] + "R.pdf";
+                String outpath = Path.ChangeExtension(fileName, null) + "R.pdf";
 
                 //讀取PDF檔
                 PdfReader reader = new PdfReader(inpath);
@@ -76,7 +76,7 @@ namespace DataAnalysis.Tool
                     }
                 }
                 // 輸出旋轉後文檔
-                Stream stream = new FileStream(outpath, FileMode.OpenOrCreate);
+                Stream stream = new FileStream(outpath, FileMode.Create);
                 PdfStamper stamper = new PdfStamper(reader, stream); //讀取輸入檔案
                 // Closing the stamper writes the rotated copy; the reader has to be closed
                 // afterwards so the input file is released before it is deleted.
@@ -104,6 +104,11 @@ namespace DataAnalysis.Tool
         /// <param name="outputFilePath">Output merged PDF file path</param>
         public static void MergePdfFiles(string[] inputFiles, string outputFilePath)
         {
+            // A document with no page cannot be closed, so with nothing to merge no file is made.
+            if (!Array.Exists(inputFiles, file => file.IndexOf(')') >= 0 && File.Exists(file)))
+            {
+                return;
+            }
             using (FileStream fileStream = new FileStream(outputFilePath, FileMode.Create))
             {
                 Document document = new Document();
@@ -126,21 +131,25 @@ namespace DataAnalysis.Tool
                         continue;
                     }
 
+                    PdfReader reader = null;
                     try
                     {
-                        PdfReader reader = new PdfReader(file);
+                        reader = new PdfReader(file);
                         for (int i = 1; i <= reader.NumberOfPages; i++)
                         {
                             PdfImportedPage page = pdfCopy.GetImportedPage(reader, i);
                             pdfCopy.AddPage(page);
                         }
-                        reader.Close();
                     }
                     catch (Exception ex)
                     {
                         // A file that fails to read is reported and skipped, and the merge goes on
                         // with the rest.
                         MessageBox.Show($"Error merging file {file}: {ex.Message}");
+                    }
+                    finally
+                    {
+                        reader?.Close();
                     }
                 }
 

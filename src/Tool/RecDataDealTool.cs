@@ -472,7 +472,7 @@ namespace DataAnalysis.Tool
                     {
                         DataPerDepth dataPerDepth = new DataPerDepth();
                         dataPerDepth.PenotrationCurrentSum = SourceList.Skip(Index1)
-                        .Take(Index2 - Index1 - 1)
+                        .Take(Index2 - Index1)
                         .Where(c => c.current > pileViewModel.PileIdelCurrent)
                         .Sum(c => c.current);
                         dataPerDepth.StartDepth = SourceList[Index1].depth;
@@ -530,7 +530,7 @@ namespace DataAnalysis.Tool
                 {
                     if (DepthItem.PenotrationCurrentSum != 0)
                     {
-                        DepthItem.PenotrationRadiu = (DepthItem.PenotrationCurrentSum - PenotrationCurrentSumMin) / Senoration_alpha + pileViewModel.MeanRadius;//缩颈半径：
+                        DepthItem.PenotrationRadiu = (Senoration_alpha == 0 ? 0 : (DepthItem.PenotrationCurrentSum - PenotrationCurrentSumMin) / Senoration_alpha) + pileViewModel.MeanRadius;//缩颈半径：
                     }
                     else//缩颈半径为0 原因是就是0时就可认为缩颈半径为全部加固区域
                     {
@@ -538,7 +538,7 @@ namespace DataAnalysis.Tool
                     }
                     if (CompactionCurrentSumMax != 0)
                     {
-                        DepthItem.CompactionRadiu = (DepthItem.CompactionCurrentSum - CompactionCurrentSumMin) / Compaction_alpha + pileViewModel.MeanRadius;//鼓起半径：
+                        DepthItem.CompactionRadiu = (Compaction_alpha == 0 ? 0 : (DepthItem.CompactionCurrentSum - CompactionCurrentSumMin) / Compaction_alpha) + pileViewModel.MeanRadius;//鼓起半径：
                     }
                     else //鼓起半径为0 原因是就是0时就可认为鼓起半径为全部非加固区域
                     {

@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Text;
@@ -106,7 +107,11 @@ namespace DataAnalysis.Tests
         [Fact]
         public void ImportingAnExportedPileGivesBackItsValues()
         {
+            // On a machine whose numbers take a decimal comma, for the export's pool thread too.
+            var culture = Thread.CurrentThread.CurrentCulture;
+            CultureInfo.DefaultThreadCurrentCulture = Thread.CurrentThread.CurrentCulture = new CultureInfo("fr-FR");
             using (var dir = new WorkDir(WorkDir.ShippedConfig))
+            try
             {
                 string db = Path.Combine(dir.Path, "a.db"), imported = Path.Combine(dir.Path, "new.db");
                 PileDb.AddPile(db, "A1_001", PileDb.Day.AddHours(8), 120, 8, PileDb.Encode);
@@ -127,6 +132,30 @@ namespace DataAnalysis.Tests
                     Assert.Equal(expected[i].IntoForce, read[i].IntoForce);
                     Assert.Equal(expected[i].MainForce, read[i].MainForce);
                 }
+            }
+            finally
+            {
+                CultureInfo.DefaultThreadCurrentCulture = null;
+                Thread.CurrentThread.CurrentCulture = culture;
+            }
+        }
+
+        [Fact]
+        public void ImportAnsweredNoOnABadLineStopsInFrenchToo()
+        {
+            using (var dir = new WorkDir(WorkDir.ShippedConfig))
+            {
+                string csv = Path.Combine(dir.Path, "A1_001.csv"), target = Path.Combine(dir.Path, "target.db");
+                File.WriteAllLines(csv, new[] { "header", "1,2026-12-01,x" });
+                var config = PileDb.Config(dir.Path);
+                config.CurrentLCId = 1036;
+
+                Assert.ThrowsAny<Exception>(() => Import(config, target, DialogResult.No, csv));
+
+                var access = new RecDataAccess();
+                access.CreateConnection(target);
+                Assert.Empty(access.GetPileNameList(true));
+                Assert.Empty(Application.OpenForms.OfType<ProcessShow>());
             }
         }
 

@@ -71,7 +71,13 @@ namespace DataAnalysis.Tests
         {
             using (var dir = new WorkDir(WorkDir.ShippedConfig))
             {
+                // The user's file beside the work folder, named as the folder's path up to its first dot.
+                string beside = dir.Path.Substring(0, dir.Path.IndexOf('.')) + "R.pdf";
+                File.WriteAllText(beside, "kept");
                 string folder = Run(dir, 411);
+                string kept = File.Exists(beside) ? File.ReadAllText(beside) : null;
+                File.Delete(beside);
+                Assert.Equal("kept", kept);
 
                 var run = Directory.GetDirectories(folder).Single();
                 Assert.Equal(new[] { "A1_001(Depth).pdf", "A1_002(Depth).pdf" }, Directory.GetFiles(run).Select(Path.GetFileName).OrderBy(n => n));

@@ -71,6 +71,26 @@ namespace DataAnalysis.Tests
         }
 
         [Fact]
+        public void APileOfOneDepthSectionHasItsMeanRadius()
+        {
+            using (var dir = new WorkDir(WorkDir.ShippedConfig))
+            {
+                string db = Path.Combine(dir.Path, "a.db");
+                PileDb.AddPile(db, "A1_001", PileDb.Day.AddHours(8), 60, 5);
+                // Shallower than the 0.5 m between sections.
+                PileDb.AddPile(db, "A1_002", PileDb.Day.AddHours(9), 60, 0.4);
+                var config = ConfigTool.LoadConfig();
+                config.DataModulation = false;
+
+                var pile = PileDb.Load(config, db);
+
+                var section = Assert.Single(pile.DataPerDepthList);
+                Assert.Equal(pile.MeanRadius, section.PenotrationRadiu, 6);
+                Assert.Equal(pile.MeanRadius, section.CompactionRadiu, 6);
+            }
+        }
+
+        [Fact]
         public void EncodedRecordsReadBackTheirValuesWithModulationOn()
         {
             using (var dir = new WorkDir("{}"))

@@ -5,6 +5,7 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Data.SQLite;
+using System.Globalization;
 using System.IO;
 using System.Linq;
 
@@ -61,6 +62,7 @@ namespace DataAnalysis.Tool.DataAccess
             }
             catch
             {
+                OleDbConnection.Close();
                 return false;
             }
 
@@ -78,7 +80,7 @@ namespace DataAnalysis.Tool.DataAccess
                 OleDbConnection.Close();
                 return true;
             }
-            catch { return false; }
+            catch { OleDbConnection.Close(); return false; }
         }
         //刷新桩信息
         public bool UpdatePileName(string TableName)
@@ -99,7 +101,7 @@ namespace DataAnalysis.Tool.DataAccess
                 OleDbConnection.Close();
                 return true;
             }
-            catch { return false; }
+            catch { OleDbConnection.Close(); return false; }
         }
         //创建表
         public void CreatTableData(string PileName)
@@ -120,7 +122,8 @@ namespace DataAnalysis.Tool.DataAccess
         #region 插入数据
         /// <summary>
         /// Every value is passed as a string. SQLite's column affinity stores numeric text in INT
-        /// and FLOAT columns as numbers, which lets the typed casts in the readers work.
+        /// and FLOAT columns as numbers, which lets the typed casts in the readers work, so the
+        /// FLOAT values are written in the invariant culture: a decimal comma would stay text.
         /// </summary>
         public void InsertDataToDB(RawRecordDataModel RawRecDataModel, string DBTableName, SQLiteTransaction dbTransaction = null)
         {
@@ -139,44 +142,44 @@ namespace DataAnalysis.Tool.DataAccess
                 rowId = RawRecDataModel.rowId.ToString(),
                 recDate = RawRecDataModel.recDate.ToShortDateString(),
                 recTime = RawRecDataModel.recTime.ToString(),
-                current = RawRecDataModel.current.ToString(),
-                depth = RawRecDataModel.depth.ToString(),
+                current = RawRecDataModel.current.ToString(CultureInfo.InvariantCulture),
+                depth = RawRecDataModel.depth.ToString(CultureInfo.InvariantCulture),
                 pointNo = RawRecDataModel.pointNo.ToString(),
                 zoneNo = RawRecDataModel.zoneNo.ToString(),
-                sandFlow = RawRecDataModel.sandFlow.ToString(),
+                sandFlow = RawRecDataModel.sandFlow.ToString(CultureInfo.InvariantCulture),
                 currentTime = RawRecDataModel.currentTime.ToString(),
                 msState = RawRecDataModel.msState.ToString(),
-                msCurrent = RawRecDataModel.msCurrent.ToString(),
+                msCurrent = RawRecDataModel.msCurrent.ToString(CultureInfo.InvariantCulture),
                 NCoordinate = RawRecDataModel.NCoordinate.ToString(),
                 ECoordinate = RawRecDataModel.ECoordinate.ToString(),
-                designDepth = RawRecDataModel.designDepth.ToString(),
+                designDepth = RawRecDataModel.designDepth.ToString(CultureInfo.InvariantCulture),
                 addCount = RawRecDataModel.addCount.ToString(),
-                Wflow = RawRecDataModel.Wflow.ToString(),
-                Aflow = RawRecDataModel.Aflow.ToString(),
-                WPressure = RawRecDataModel.WPressure.ToString(),
-                WflowTotal = RawRecDataModel.WflowTotal.ToString(),
-                AflowTotal = RawRecDataModel.AflowTotal.ToString(),
-                compactionDepth = RawRecDataModel.compactionDepth.ToString(),
+                Wflow = RawRecDataModel.Wflow.ToString(CultureInfo.InvariantCulture),
+                Aflow = RawRecDataModel.Aflow.ToString(CultureInfo.InvariantCulture),
+                WPressure = RawRecDataModel.WPressure.ToString(CultureInfo.InvariantCulture),
+                WflowTotal = RawRecDataModel.WflowTotal.ToString(CultureInfo.InvariantCulture),
+                AflowTotal = RawRecDataModel.AflowTotal.ToString(CultureInfo.InvariantCulture),
+                compactionDepth = RawRecDataModel.compactionDepth.ToString(CultureInfo.InvariantCulture),
                 totalTimes = RawRecDataModel.totalTimes.ToString(),
                 remainTimes = RawRecDataModel.remainTimes.ToString(),
-                depthMax = RawRecDataModel.depthMax.ToString(),
+                depthMax = RawRecDataModel.depthMax.ToString(CultureInfo.InvariantCulture),
                 LZType = RawRecDataModel.LZType.ToString(),
                 LZSTART = RawRecDataModel.LZSTART.ToString(),
                 lzts = RawRecDataModel.lzts.ToString(),
-                GPSN = RawRecDataModel.GPSN.ToString(),
-                GPSE = RawRecDataModel.GPSE.ToString(),
-                pileHead = RawRecDataModel.pileHead.ToString(),
-                stoneDensity = RawRecDataModel.stoneDensity.ToString(),
-                compactedDensity = RawRecDataModel.compactedDensity.ToString(),
-                IntoForce = RawRecDataModel.IntoForce.ToString(),
-                MainForce = RawRecDataModel.MainForce.ToString(),
+                GPSN = RawRecDataModel.GPSN.ToString(CultureInfo.InvariantCulture),
+                GPSE = RawRecDataModel.GPSE.ToString(CultureInfo.InvariantCulture),
+                pileHead = RawRecDataModel.pileHead.ToString(CultureInfo.InvariantCulture),
+                stoneDensity = RawRecDataModel.stoneDensity.ToString(CultureInfo.InvariantCulture),
+                compactedDensity = RawRecDataModel.compactedDensity.ToString(CultureInfo.InvariantCulture),
+                IntoForce = RawRecDataModel.IntoForce.ToString(CultureInfo.InvariantCulture),
+                MainForce = RawRecDataModel.MainForce.ToString(CultureInfo.InvariantCulture),
                 PileCode = RawRecDataModel.PileCode,
                 machineNo = RawRecDataModel.MachineNo,
-                vibroSpeed = RawRecDataModel.VibroSpeed.ToString(),
-                vibroAcc = RawRecDataModel.VibroAccelerate.ToString(),
+                vibroSpeed = RawRecDataModel.VibroSpeed.ToString(CultureInfo.InvariantCulture),
+                vibroAcc = RawRecDataModel.VibroAccelerate.ToString(CultureInfo.InvariantCulture),
                 weather = RawRecDataModel.weather.ToString(),
-                power = RawRecDataModel.power.ToString(),
-                energy = RawRecDataModel.energy.ToString()
+                power = RawRecDataModel.power.ToString(CultureInfo.InvariantCulture),
+                energy = RawRecDataModel.energy.ToString(CultureInfo.InvariantCulture)
             }, dbTransaction);
             OleDbConnection.Close();
         }
