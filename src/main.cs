@@ -415,7 +415,12 @@ namespace DataAnalysis
                 // The returned value is the full path of the written CSV file. Explorer is opened
                 // on its folder, not on the file.
                 Process.Start("explorer.exe", Path.GetDirectoryName(funcVal));//打开存储文件夹
-            });
+            }).ContinueWith(task => BeginInvoke(new Action(() =>
+            {
+                // A failed export closes the progress window and says why.
+                ProcessShowForm.ProcessEnd();
+                MessageBox.Show(task.Exception.InnerException.Message);
+            })), TaskContinuationOptions.OnlyOnFaulted);
         }
 
         //生成CSV进度条代理

@@ -231,11 +231,11 @@ namespace DataAnalysis.UI
             {
                 CurveColorArray[i].BackColor = MyCurveDataDealConfig.CurveColorArray[i];
                 // Setting Value outside the box range throws, so stored values must lie within 0
-                // to 1000, and intervals must be at least 0.1. The decimal cast also throws for
-                // NaN or infinite doubles.
+                // to 1000. An interval below the box's 0.1, as the 0 of a default config, shows as
+                // 0.1. The decimal cast also throws for NaN or infinite doubles.
                 MinYNumericUpDownArray[i].Value = (decimal)MyCurveDataDealConfig.YMinValueArray[i];
                 MaxYNumericUpDownArray[i].Value = (decimal)MyCurveDataDealConfig.YMaxValueArray[i];
-                YIntervalNumericUpDownArray[i].Value = (decimal)MyCurveDataDealConfig.YIntervalArray[i];
+                YIntervalNumericUpDownArray[i].Value = Math.Max((decimal)MyCurveDataDealConfig.YIntervalArray[i], YIntervalNumericUpDownArray[i].Minimum);
             }
 
         }

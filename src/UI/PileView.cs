@@ -1001,7 +1001,7 @@ namespace DataAnalysis.UI
                                     indexTemp++;
                                 }
                                 // The commit comes only after every row is written. Any failure
-                                // rolls back all rows, with no message.
+                                // rolls back all rows and says so.
                                 transaction.Commit();
                                 RecDataAccessTool.CloseConnection();
                                 processShow.ProcessEnd();
@@ -1025,6 +1025,25 @@ namespace DataAnalysis.UI
                             catch
                             {
                                 transaction.Rollback();//事务回滚
+                                processShow.ProcessEnd();
+                                // The rows keep their old time, so the list entry does too.
+                                pileDataModifyModel.PileConstructionTimeModify = false;
+                                switch (MyConfigDataModel.CurrentLCId)
+                                {
+                                    case 1033:
+                                        MsgString = "Failed to modify the construction time.";
+                                        break;
+                                    case 1034:
+                                        MsgString = "Fallo al modificar el tiempo de construcción.";
+                                        break;
+                                    case 1036:
+                                        MsgString = "Échec de la modification de l'heure de construction";
+                                        break;
+                                    case 2052:
+                                        MsgString = "桩施工时间修改失败";
+                                        break;
+                                }
+                                MessageBox.Show(MsgString);
                             }
                             finally
                             {
@@ -1101,13 +1120,17 @@ namespace DataAnalysis.UI
         private void AllCureveClear()
         {
             // Only charts that can hold data under the current switches are cleared, matching the
-            // tabs left attached by CurvesHideSet.
+            // tabs left attached by CurvesHideSet, and the pile profile charts of the fill mode.
             ChartSeries2Clear(DepthChart);
             ChartSeries2Clear(CurrentChart);
             ChartSeries4Clear(DephtCurrentChart);
             if (MyConfigDataModel.ConstructionType == false)
             {
                 ChartSeries2Clear(FillingsChart);
+                InterfaceTool.OneCurveChartDataClear(AllInOneDepthChart);
+                InterfaceTool.OneCurveChartDataClear(AllInOneCurrentChart);
+                InterfaceTool.OneCurveChartDataClear(AllInOneFillingsChart);
+                InterfaceTool.FiveCurvesChartDataClear(AllInOneChart);
             }
             if (MyConfigDataModel.TensionCurveShow == true)
             {

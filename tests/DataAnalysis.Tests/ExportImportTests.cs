@@ -23,10 +23,15 @@ namespace DataAnalysis.Tests
         /// </summary>
         private static string Export(ConfigDataModel config, string db)
         {
+            return Export(config, db, out _);
+        }
+
+        private static string Export(ConfigDataModel config, string db, out int messageBoxes)
+        {
             config.DataExportState = true;
             ConfigTool.SaveConfig(config);
             using (var form = new main())
-            using (new Answerer(dialog =>
+            using (var answerer = new Answerer(dialog =>
             {
                 dialog.Controls.OfType<ComboBox>().Single(c => c.Text == "").Text = db;
                 dialog.Controls.OfType<Button>().Single(b => b.Text == "Open").PerformClick();
@@ -48,6 +53,7 @@ namespace DataAnalysis.Tests
                     Thread.Sleep(20);
                 }
                 form.Close();
+                messageBoxes = answerer.MessageBoxes;
                 return Path.Combine(PileDb.ExportFolder(config), pile.PileName + ".csv");
             }
         }
@@ -101,6 +107,24 @@ namespace DataAnalysis.Tests
                 var head = Lines(Path.Combine(PileDb.ExportFolder(config), "A1_001B.csv"));
                 Assert.Equal(11, head.Length);
                 Assert.StartsWith("10,2026-12-01,08:30:18,", head[10]);
+            }
+        }
+
+        [Fact]
+        public void RecordExportThatCannotWriteSaysSoAndClosesItsProgress()
+        {
+            using (var dir = new WorkDir(WorkDir.ShippedConfig))
+            {
+                string db = Path.Combine(dir.Path, "a.db");
+                PileDb.AddPile(db, "A1_001", PileDb.Day.AddHours(8), 60, 5, PileDb.Encode);
+                PileDb.AddPile(db, "A1_000", PileDb.Day.AddHours(6), 60, 5, PileDb.Encode);
+                // The export path lies under a file, so its folder cannot be made.
+                File.WriteAllText(Path.Combine(dir.Path, "out"), "");
+
+                Export(PileDb.Config(Path.Combine(dir.Path, "out", "x")), db, out int messageBoxes);
+
+                Assert.Equal(1, messageBoxes);
+                Assert.Empty(Application.OpenForms.OfType<ProcessShow>());
             }
         }
 

@@ -110,6 +110,40 @@ namespace DataAnalysis.Tests
         }
 
         [Fact]
+        public void ATimeShiftThatFailsSaysSoAndKeepsTheListedTime()
+        {
+            using (var dir = new WorkDir(WorkDir.ShippedConfig))
+            {
+                string db = Path.Combine(dir.Path, "a.db");
+                PileDb.AddPile(db, "A1_001", PileDb.Day.AddHours(8), 60, 5, PileDb.Encode);
+                PileDb.AddPile(db, "A1_002", PileDb.Day.AddHours(7), 60, 5, PileDb.Encode);
+                using (var view = Open(db))
+                using (var answerer = new Answerer(form =>
+                {
+                    Find<CheckBox>(form, "ChkNewTime").Checked = true;
+                    Find<DateTimePicker>(form, "DtpNewTime").Value = PileDb.Day.AddHours(9);
+                    Click(form, "BtnOK");
+                    return true;
+                }))
+                {
+                    PileDb.SelectFirst(view);
+                    // The pile's table leaves the file after the pile was shown.
+                    var access = new RecDataAccess();
+                    access.CreateConnection(db);
+                    access.DeleteTable("A1_001");
+
+                    Menu(view, "ToolMenuItemModify");
+
+                    // The failure, then the list's reselected pile that has no table.
+                    Assert.Equal(2, answerer.MessageBoxes);
+                    Assert.Empty(Application.OpenForms.OfType<ProcessShow>());
+                    var listed = Find<ListBox>(view, "PileListBox").Items.Cast<PileViewModel>().Single(p => p.PileName == "A1_001");
+                    Assert.Equal(PileDb.Day.AddHours(8), listed.CreateTime);
+                }
+            }
+        }
+
+        [Fact]
         public void DeleteDropsThePileTable()
         {
             using (var dir = new WorkDir(WorkDir.ShippedConfig))

@@ -1,6 +1,7 @@
 using System.Windows.Forms;
 using DataAnalysis.Tool;
 using DataAnalysis.UI;
+using DataAnalysis.UI.DataModel;
 using Xunit;
 using static DataAnalysis.Tests.Answerer;
 
@@ -72,6 +73,17 @@ namespace DataAnalysis.Tests
                 Assert.True(saved.StatisticDataSort);
                 Assert.True(saved.DataImportState);
                 Assert.False(saved.DataModulation);
+            }
+        }
+
+        [Fact]
+        public void CurvesWindowOpensOnTheDefaultConfig()
+        {
+            using (new WorkDir("{}"))
+            using (var curves = new CurveDataDealPara(new ConfigDataModel()))
+            {
+                curves.Show();
+                Assert.Equal(0.1m, Find<NumericUpDown>(curves, "numericDepthYInterval").Value);
             }
         }
 
