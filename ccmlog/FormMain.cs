@@ -520,18 +520,19 @@ namespace DataAnalysis
         /// <summary>
         /// Runs every 5000 ms. Each tick re-reads today's log from the start and rebuilds every
         /// count, so the panel always matches the whole file and nothing carries over between
-        /// ticks. If the file cannot be opened or any line fails to parse, the empty catch keeps
-        /// the previous tick's numbers on screen.
+        /// ticks. If the file cannot be opened or any line fails to parse, the catch closes the
+        /// file and keeps the previous tick's numbers on screen.
         /// </summary>
         private void AutoAnalysis_Tick(object sender, EventArgs e)
         {
+            StreamReader logReader = null;
             try
             {
                 // FileShare.ReadWrite lets the file open while the test program still holds it
                 // open for writing. If the open throws, Cleanup below is never reached, so the old
                 // counts stay visible.
                 FileStream logFile = new FileStream(filePath, FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
-                StreamReader logReader = new StreamReader(logFile);
+                logReader = new StreamReader(logFile);
                 // Counters are zeroed only after the file has opened, and before parsing. Without
                 // this, each tick would add the whole file again on top of the last tick's totals.
                 Cleanup();
@@ -577,7 +578,7 @@ namespace DataAnalysis
                 logReader.Close();
                 logFile.Close();
             }
-            catch { }
+            catch { logReader?.Close(); }
         }
 
         #region Windows Form Designer generated code
