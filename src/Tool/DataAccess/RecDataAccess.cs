@@ -13,7 +13,7 @@ namespace DataAnalysis.Tool.DataAccess
 {
     public class RecDataAccess : IPileDataAccess
     {
-        SQLiteConnection OleDbConnection;
+        SQLiteConnection Connection;
         public string DBFilePath { get; set; }
 
         //表名加引号
@@ -27,42 +27,42 @@ namespace DataAnalysis.Tool.DataAccess
         #region 连接数据库
         public void CreateConnection(string DBFileFullPath)
         {
-            OleDbConnection = new SQLiteConnection("Data Source=" + DBFileFullPath);
+            Connection = new SQLiteConnection("Data Source=" + DBFileFullPath);
         }
         public void CloseConnection()
         {
-            OleDbConnection.Close();
+            Connection.Close();
         }
         public SQLiteConnection CreateConnectionAndReturn(string DBFileFullPath)
         {
-            return OleDbConnection = new SQLiteConnection("Data Source=" + DBFileFullPath);
+            return Connection = new SQLiteConnection("Data Source=" + DBFileFullPath);
         }
         /// <summary>
         /// Removes all rows but keeps the table and its columns.
         /// </summary>
         public void EraseTableData(string PileName)
         {
-            OleDbConnection.Open();
-            SQLiteCommand command = OleDbConnection.CreateCommand();
+            Connection.Open();
+            SQLiteCommand command = Connection.CreateCommand();
             command.CommandText = $"delete from {QuoteTableName(PileName)} ";
             command.ExecuteNonQuery();
-            OleDbConnection.Close();
+            Connection.Close();
         }
         //删除表
         public bool DeleteTable(string tableName)
         {
             try
             {
-                OleDbConnection.Open();
-                SQLiteCommand command = OleDbConnection.CreateCommand();
+                Connection.Open();
+                SQLiteCommand command = Connection.CreateCommand();
                 command.CommandText = $"drop table {QuoteTableName(tableName)} ";
                 command.ExecuteNonQuery();
-                OleDbConnection.Close();
+                Connection.Close();
                 return true;
             }
             catch
             {
-                OleDbConnection.Close();
+                Connection.Close();
                 return false;
             }
 
@@ -73,14 +73,14 @@ namespace DataAnalysis.Tool.DataAccess
         {
             try
             {
-                OleDbConnection.Open();
-                SQLiteCommand command = OleDbConnection.CreateCommand();
+                Connection.Open();
+                SQLiteCommand command = Connection.CreateCommand();
                 command.CommandText = $"alter table {QuoteTableName(OldTableName)} rename to {QuoteTableName(NewTableName)}";
                 int i = command.ExecuteNonQuery();
-                OleDbConnection.Close();
+                Connection.Close();
                 return true;
             }
-            catch { OleDbConnection.Close(); return false; }
+            catch { Connection.Close(); return false; }
         }
         //刷新桩信息
         public bool UpdatePileName(string TableName)
@@ -90,24 +90,24 @@ namespace DataAnalysis.Tool.DataAccess
             string[] PileData = TableName.Split('_');
             try
             {
-                OleDbConnection.Open();
-                SQLiteCommand command = OleDbConnection.CreateCommand();
+                Connection.Open();
+                SQLiteCommand command = Connection.CreateCommand();
                 // The update has no WHERE clause, so every row in the table gets the same pointNo
                 // and zoneNo.
                 command.CommandText = $"update {QuoteTableName(TableName)} set pointNo = @pointNo,zoneNo = @zoneNo";
                 command.Parameters.AddWithValue("@pointNo", PileData[1]);
                 command.Parameters.AddWithValue("@zoneNo", PileData[0]);
                 int i = command.ExecuteNonQuery();
-                OleDbConnection.Close();
+                Connection.Close();
                 return true;
             }
-            catch { OleDbConnection.Close(); return false; }
+            catch { Connection.Close(); return false; }
         }
         //创建表
         public void CreatTableData(string PileName)
         {
-            OleDbConnection.Open();
-            SQLiteCommand command = OleDbConnection.CreateCommand();
+            Connection.Open();
+            SQLiteCommand command = Connection.CreateCommand();
             string Fields = "rowId INT,recDate VARCHAR(255),recTime VARCHAR(255),current FLOAT,depth FLOAT,pointNo VARCHAR(255),zoneNo VARCHAR(255),sandFlow FLOAT,currentTime INT";
             Fields += ",msState INT,msCurrent FLOAT,NCoordinate VARCHAR(255),ECoordinate VARCHAR(255),designDepth FLOAT,addCount INT,Wflow FLOAT";
             Fields += ",Aflow FLOAT,WPressure FLOAT,WflowTotal FLOAT,AflowTotal FLOAT,compactionDepth FLOAT";
@@ -115,7 +115,7 @@ namespace DataAnalysis.Tool.DataAccess
             Fields += ",IntoForce FLOAT,MainForce FLOAT,PileCode VARCHAR(255),machineNo VARCHAR(255),vibroSpeed FLOAT,vibroAccelerate FLOAT,weather INT,power FLOAT,energy FLOAT";
             command.CommandText = $"create table {QuoteTableName(PileName)} ({Fields})";
             command.ExecuteNonQuery();
-            OleDbConnection.Close();
+            Connection.Close();
         }
         #endregion
 
@@ -127,7 +127,7 @@ namespace DataAnalysis.Tool.DataAccess
         /// </summary>
         public void InsertDataToDB(RawRecordDataModel RawRecDataModel, string DBTableName, SQLiteTransaction dbTransaction = null)
         {
-            OleDbConnection.Open();
+            Connection.Open();
             string sql = "INSERT INTO " + QuoteTableName(DBTableName) + " (rowId,recDate,recTime,current,depth,pointNo,zoneNo,sandFlow,currentTime,msState,msCurrent,NCoordinate,ECoordinate";
             sql += ",designDepth,addCount,Wflow,Aflow,WPressure,WflowTotal,AflowTotal,compactionDepth,totalTimes";
             sql += ",remainTimes,depthMax,LZType,LZSTART,lzts,GPSN,GPSE,pileHead,stoneDensity,compactedDensity,IntoForce,MainForce,PileCode,machineNo,vibroSpeed,vibroAccelerate,weather,power,energy)";
@@ -137,7 +137,7 @@ namespace DataAnalysis.Tool.DataAccess
             // match the anonymous member vibroAcc below.
             sql += ",@remainTimes, @depthMax, @LZType, @LZSTART, @lzts, @GPSN, @GPSE, @pileHead, @stoneDensity,@compactedDensity,@IntoForce,@MainForce,@PileCode,@machineNo,@vibroSpeed,@vibroAcc,@weather,@power,@energy)";
 
-            OleDbConnection.Execute(sql, new
+            Connection.Execute(sql, new
             {
                 rowId = RawRecDataModel.rowId.ToString(),
                 recDate = RawRecDataModel.recDate.ToShortDateString(),
@@ -181,7 +181,7 @@ namespace DataAnalysis.Tool.DataAccess
                 power = RawRecDataModel.power.ToString(CultureInfo.InvariantCulture),
                 energy = RawRecDataModel.energy.ToString(CultureInfo.InvariantCulture)
             }, dbTransaction);
-            OleDbConnection.Close();
+            Connection.Close();
         }
         #endregion
 
@@ -191,8 +191,8 @@ namespace DataAnalysis.Tool.DataAccess
         {
             try
             {
-                OleDbConnection.Open();
-                SQLiteCommand command = OleDbConnection.CreateCommand();
+                Connection.Open();
+                SQLiteCommand command = Connection.CreateCommand();
                 // Reads at most one row, the first in storage order. An empty table returns "".
                 command.CommandText = $"select * from {QuoteTableName(PileName)} limit 0,1";
                 string recData = "";
@@ -212,7 +212,7 @@ namespace DataAnalysis.Tool.DataAccess
             }
             finally
             {
-                OleDbConnection.Close();
+                Connection.Close();
             }
         }
         //获取单条数据的记录时间及时间戳
@@ -220,8 +220,8 @@ namespace DataAnalysis.Tool.DataAccess
         {
             try
             {
-                OleDbConnection.Open();
-                SQLiteCommand command = OleDbConnection.CreateCommand();
+                Connection.Open();
+                SQLiteCommand command = Connection.CreateCommand();
                 command.CommandText = $"select * from {QuoteTableName(PileName)} limit 0,1";
                 string recData = "";
                 long createTimeStamp = 0;
@@ -242,7 +242,7 @@ namespace DataAnalysis.Tool.DataAccess
             }
             finally
             {
-                OleDbConnection.Close();
+                Connection.Close();
             }
         }
         //获取所有表名，tag：true：包含桩头表，false：仅桩身表
@@ -251,9 +251,9 @@ namespace DataAnalysis.Tool.DataAccess
             List<string> Tablenames = new List<string>();
             try
             {
-                OleDbConnection.Open();
+                Connection.Open();
                 // The schema rows include views. Only rows typed TABLE are kept.
-                DataTable dataTable = OleDbConnection.GetSchema("tables");
+                DataTable dataTable = Connection.GetSchema("tables");
 
                 for (int i = 0; i < dataTable.Rows.Count; i++)
                 {
@@ -283,7 +283,7 @@ namespace DataAnalysis.Tool.DataAccess
             }
             finally
             {
-                OleDbConnection.Close();
+                Connection.Close();
             }
         }
         //提取桩名，tag：true：包含桩头表，false：仅桩身表
@@ -315,8 +315,8 @@ namespace DataAnalysis.Tool.DataAccess
                 // instance use that file.
                 CreateConnection(PileFilePath);
 
-                OleDbConnection.Open();
-                SQLiteCommand command = OleDbConnection.CreateCommand();
+                Connection.Open();
+                SQLiteCommand command = Connection.CreateCommand();
                 // Rows are sorted by currentTime, not by rowId, so First and Last in callers mean
                 // earliest and latest.
                 command.CommandText = $"select * from {QuoteTableName(PileName)} order by currentTime";
@@ -421,7 +421,7 @@ namespace DataAnalysis.Tool.DataAccess
             }
             finally
             {
-                OleDbConnection.Close();
+                Connection.Close();
             }
         }
 
@@ -533,8 +533,8 @@ namespace DataAnalysis.Tool.DataAccess
             {
                 CreateConnection(PileFileFullPath);
 
-                OleDbConnection.Open();
-                SQLiteCommand command = OleDbConnection.CreateCommand();
+                Connection.Open();
+                SQLiteCommand command = Connection.CreateCommand();
                 command.CommandText = $"select * from {QuoteTableName(PileName)} order by currentTime";
 
                 using (SQLiteDataReader reader = command.ExecuteReader())
@@ -610,7 +610,7 @@ namespace DataAnalysis.Tool.DataAccess
             }
             finally
             {
-                OleDbConnection.Close();
+                Connection.Close();
             }
         }
         #endregion
