@@ -623,154 +623,154 @@ namespace DataAnalysis.Tool.DataAccess
         /// </summary>
         public void ImportRecDataGetRight(RawRecordDataModel RawRecDataModel)
         {
-            string yushu = "";
-            int hang = RawRecDataModel.rowId;
-            double sd, sd1, sd2, sd3, sd4;
-            string msca = RawRecDataModel.currentTime.ToString();
-            int sszlq = 0, jysqqian = 0, jyshhou = 0, mcqian = 0;
+            string t = "";
+            int lowID = RawRecDataModel.rowId;
+            double SumA, ResultA, ResultB, SumB, ResultCurrent;
+            string time = RawRecDataModel.currentTime.ToString();
+            int EndRight = 0, LowlUp = 0, HighDown = 0, HighUp = 0;
             // currentTime must have at least four digits, or Substring throws. Only these last
             // four digits enter the calculation.
-            msca = msca.Substring(msca.Length - 4);//自动补的位数为4位
+            time = time.Substring(time.Length - 4);//自动补的位数为4位
 
             // Pads rowId to at least four digits: 7 becomes "0007", 45 becomes "0045", 450 becomes
             // "0450", and 1000 or more is kept as is.
-            if (!(hang < 1000))
+            if (lowID >= 1000)
             {
-                yushu = hang.ToString();
+                t = lowID.ToString();
             }
-            else if ((hang < 1000) && (!(hang < 100)))
+            else if (lowID < 1000 && lowID >= 100)
             {
-                yushu = "0" + hang.ToString();
+                t = "0" + lowID.ToString();
             }
-            else if ((hang < 100) && (!(hang < 10)))
+            else if (lowID < 100 && lowID >= 10)
             {
-                yushu = "00" + hang.ToString();
+                t = "00" + lowID.ToString();
             }
             else
             {
-                yushu = "000" + hang.ToString();
+                t = "000" + lowID.ToString();
             }
 
             // This sum is the common divisor for all three ratios below. It is zero only when
             // rowId plus the four digits is zero.
-            sd = hang + int.Parse(msca);
+            SumA = lowID + int.Parse(time);
 
             // rowId % 3 picks how many leading and trailing digits (1, 2 or 3) are compared and
-            // swapped. With rowId 7 and "1234", |1-7| = 6 differs from |0-4| = 4, so yushu becomes
-            // "4007" and msca becomes "7234".
-            if ((hang % 3) == 1)
+            // swapped. With rowId 7 and "1234", |1-7| = 6 differs from |0-4| = 4, so t becomes
+            // "4007" and time becomes "7234".
+            if ((lowID % 3) == 1)
             {
-                sszlq = int.Parse(yushu.Substring(yushu.Length - 1));
-                jysqqian = int.Parse(yushu.Substring(0, 1));
-                jyshhou = int.Parse(msca.Substring(msca.Length - 1));
-                mcqian = int.Parse(msca.Substring(0, 1));
-                if (!(Math.Abs(mcqian - sszlq) == Math.Abs(jysqqian - jyshhou)))
+                EndRight = int.Parse(t.Substring(t.Length - 1));
+                LowlUp = int.Parse(t.Substring(0, 1));
+                HighDown = int.Parse(time.Substring(time.Length - 1));
+                HighUp = int.Parse(time.Substring(0, 1));
+                if (Math.Abs(HighUp - EndRight) != Math.Abs(LowlUp - HighDown))
                 {
-                    yushu = msca.Substring(msca.Length - 1) + yushu.Substring(1);
-                    msca = yushu.Substring(yushu.Length - 1) + msca.Substring(1);
+                    t = time.Substring(time.Length - 1) + t.Substring(1);
+                    time = t.Substring(t.Length - 1) + time.Substring(1);
                 }
                 else
                 {
-                    msca = yushu.Substring(yushu.Length - 1) + msca.Substring(1);
+                    time = t.Substring(t.Length - 1) + time.Substring(1);
                 }
             }
             // Same step as above, but on two-digit groups.
-            if ((hang % 3) == 2)
+            if ((lowID % 3) == 2)
             {
-                sszlq = int.Parse(yushu.Substring(yushu.Length - 2));
-                jysqqian = int.Parse(yushu.Substring(0, 2));
-                jyshhou = int.Parse(msca.Substring(msca.Length - 2));
-                mcqian = int.Parse(msca.Substring(0, 2));
-                if (!(Math.Abs(mcqian - sszlq) == Math.Abs(jysqqian - jyshhou)))
+                EndRight = int.Parse(t.Substring(t.Length - 2));
+                LowlUp = int.Parse(t.Substring(0, 2));
+                HighDown = int.Parse(time.Substring(time.Length - 2));
+                HighUp = int.Parse(time.Substring(0, 2));
+                if (Math.Abs(HighUp - EndRight) != Math.Abs(LowlUp - HighDown))
                 {
-                    yushu = msca.Substring(msca.Length - 2) + yushu.Substring(2);
-                    msca = yushu.Substring(yushu.Length - 2) + msca.Substring(2);
+                    t = time.Substring(time.Length - 2) + t.Substring(2);
+                    time = t.Substring(t.Length - 2) + time.Substring(2);
                 }
                 else
                 {
-                    msca = yushu.Substring(yushu.Length - 2) + msca.Substring(2);
+                    time = t.Substring(t.Length - 2) + time.Substring(2);
                 }
             }
             // Same step as above, but on three-digit groups.
-            if (hang % 3 == 0)
+            if (lowID % 3 == 0)
             {
-                sszlq = int.Parse(yushu.Substring(yushu.Length - 3));
-                jysqqian = int.Parse(yushu.Substring(0, 3));
-                jyshhou = int.Parse(msca.Substring(msca.Length - 3));
-                mcqian = int.Parse(msca.Substring(0, 3));
-                if (!(Math.Abs(mcqian - sszlq) == Math.Abs(jysqqian - jyshhou)))
+                EndRight = int.Parse(t.Substring(t.Length - 3));
+                LowlUp = int.Parse(t.Substring(0, 3));
+                HighDown = int.Parse(time.Substring(time.Length - 3));
+                HighUp = int.Parse(time.Substring(0, 3));
+                if (Math.Abs(HighUp - EndRight) != Math.Abs(LowlUp - HighDown))
                 {
-                    yushu = msca.Substring(msca.Length - 3) + yushu.Substring(3);
-                    msca = yushu.Substring(yushu.Length - 3) + msca.Substring(3);
+                    t = time.Substring(time.Length - 3) + t.Substring(3);
+                    time = t.Substring(t.Length - 3) + time.Substring(3);
                 }
                 else
                 {
-                    msca = yushu.Substring(yushu.Length - 3) + msca.Substring(3);
+                    time = t.Substring(t.Length - 3) + time.Substring(3);
                 }
             }
 
             // For rowId below 10000 the joined string is eight digits, for example "72344007". The
             // three splits below cut it at 4, 5 and 3.
-            msca = msca + yushu;
+            time = time + t;
             // Example: 7234 + 4007 = 11241, and 11241 / 1241 is about 9.058, which then divides
             // sandFlow.
-            sd1 = int.Parse(msca.Substring(0, 4)) + int.Parse(msca.Substring(4));//减数
+            ResultA = int.Parse(time.Substring(0, 4)) + int.Parse(time.Substring(4));//减数
             // Guards the division. A zero divisor base, or a zero quotient, falls back to dividing
             // by 1.05.
-            if (!(sd == 0d))
+            if (SumA != 0)
             {
-                sd2 = sd1 / sd;
+                ResultB = ResultA / SumA;
             }
             else
             {
-                sd2 = 0;
+                ResultB = 0;
             }
-            if (sd2 == 0)
+            if (ResultB == 0)
             {
                 RawRecDataModel.sandFlow = RawRecDataModel.sandFlow / 1.05;
             }
             else
             {
-                RawRecDataModel.sandFlow = RawRecDataModel.sandFlow / sd2;
+                RawRecDataModel.sandFlow = RawRecDataModel.sandFlow / ResultB;
             }
 
             // Example: 72344 + 007 = 72351, and 72351 / 1241 is about 58.3, which then divides
             // depth.
-            sd1 = int.Parse(msca.Substring(0, 5)) + int.Parse(msca.Substring(5));
-            if (!(sd == 0))
+            ResultA = int.Parse(time.Substring(0, 5)) + int.Parse(time.Substring(5));
+            if (SumA != 0)
             {
-                sd3 = sd1 / sd;
+                SumB = ResultA / SumA;
             }
             else
             {
-                sd3 = 0;
+                SumB = 0;
             }
-            if (sd3 == 0)
+            if (SumB == 0)
             {
                 RawRecDataModel.depth = RawRecDataModel.depth / 1.05;
             }
             else
             {
-                RawRecDataModel.depth = RawRecDataModel.depth / sd3;
+                RawRecDataModel.depth = RawRecDataModel.depth / SumB;
             }
             // Example: 723 + 44007 = 44730, and 44730 / 1241 is about 36.04, which then divides
             // current.
-            sd1 = int.Parse(msca.Substring(0, 3)) + int.Parse(msca.Substring(3));
-            if (!(sd == 0d))
+            ResultA = int.Parse(time.Substring(0, 3)) + int.Parse(time.Substring(3));
+            if (SumA != 0)
             {
-                sd4 = sd1 / sd;
+                ResultCurrent = ResultA / SumA;
             }
             else
             {
-                sd4 = 0;
+                ResultCurrent = 0;
             }
-            if (sd4 == 0)
+            if (ResultCurrent == 0)
             {
                 RawRecDataModel.current = RawRecDataModel.current / 1.05;
             }
             else
             {
-                RawRecDataModel.current = RawRecDataModel.current / sd4;
+                RawRecDataModel.current = RawRecDataModel.current / ResultCurrent;
             }
         }
         #endregion
