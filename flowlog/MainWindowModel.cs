@@ -222,7 +222,6 @@ namespace DataAnalysis
         {
             // Přidávat data do grafu
             var series = PlotModel.Series[1] as LineSeries;
-            bool end = false;
 
             // Appends every sample from CurrentUsedData each time, using upSignal as the value.
             foreach (var dat in parent.CurrentUsedData)

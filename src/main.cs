@@ -219,7 +219,6 @@ namespace DataAnalysis
 
                         }
                     }
-                    ;
                     var myPileInfoViewSubForm = new PileView(RecDataAccessTool, ConfigData, 1, sqliteFileList)
                     {
                         MdiParent = this,
@@ -275,11 +274,9 @@ namespace DataAnalysis
         private void Sub1MenuItem_ShapePara_Click(object sender, EventArgs e)
         {
             var forms = Application.OpenForms;
-            int index = -1;
             var isSubForm = false;
             foreach (Form openform in forms)
             {
-                index++;
                 if (openform.Name == "ShapePara")
                 {
                     isSubForm = true;
@@ -298,11 +295,9 @@ namespace DataAnalysis
         private void Sub1MenuItem_ConstructionMethod_Click(object sender, EventArgs e)
         {
             var forms = Application.OpenForms;
-            int index = -1;
             var isSubForm = false;
             foreach (Form openform in forms)
             {
-                index++;
                 if (openform.Name == "ConstructMethodPara")
                 {
                     isSubForm = true;
@@ -321,11 +316,9 @@ namespace DataAnalysis
         private void Sub1MenuItem_ExportPara_Click(object sender, EventArgs e)
         {
             var forms = Application.OpenForms;
-            int index = -1;
             var isSubForm = false;
             foreach (Form openform in forms)
             {
-                index++;
                 if (openform.Name == "DataExportPara")
                 {
                     isSubForm = true;
@@ -344,11 +337,9 @@ namespace DataAnalysis
         private void Sub1MenuItem_ImExportFuncPara_Click(object sender, EventArgs e)
         {
             var forms = Application.OpenForms;
-            int index = -1;
             var isSubForm = false;
             foreach (Form openform in forms)
             {
-                index++;
                 if (openform.Name == "DataImportExportFuncPara")
                 {
                     isSubForm = true;
@@ -367,11 +358,9 @@ namespace DataAnalysis
         private void Sub1MenuItem_CurvePara_Click(object sender, EventArgs e)
         {
             var forms = Application.OpenForms;
-            int index = -1;
             var isSubForm = false;
             foreach (Form openform in forms)
             {
-                index++;
                 if (openform.Name == "CurveDataDealPara")
                 {
                     isSubForm = true;
@@ -443,11 +432,9 @@ namespace DataAnalysis
         private void MenuItem_DataImport_Click(object sender, EventArgs e)
         {
             var forms = Application.OpenForms;
-            int index = -1;
             var isSubForm = false;
             foreach (Form openform in forms)
             {
-                index++;
                 if (openform.Name == "DataImport")
                 {
                     isSubForm = true;
@@ -505,11 +492,9 @@ namespace DataAnalysis
         private void Sub2MenuItem_DepthHead_Click(object sender, EventArgs e)
         {
             var forms = Application.OpenForms;
-            int index = -1;
             var isSubForm = false;
             foreach (Form openform in forms)
             {
-                index++;
                 if (openform.Name == "HeaderSelectForm")
                 {
                     isSubForm = true;
@@ -530,11 +515,9 @@ namespace DataAnalysis
         private void Sub2MenuItem_CurrentHead_Click(object sender, EventArgs e)
         {
             var forms = Application.OpenForms;
-            int index = -1;
             var isSubForm = false;
             foreach (Form openform in forms)
             {
-                index++;
                 if (openform.Name == "HeaderSelectForm")
                 {
                     isSubForm = true;
@@ -553,11 +536,9 @@ namespace DataAnalysis
         private void Sub2MenuItem_FillingsHead_Click(object sender, EventArgs e)
         {
             var forms = Application.OpenForms;
-            int index = -1;
             var isSubForm = false;
             foreach (Form openform in forms)
             {
-                index++;
                 if (openform.Name == "HeaderSelectForm")
                 {
                     isSubForm = true;
@@ -576,11 +557,9 @@ namespace DataAnalysis
         private void Sub2MenuItem_DCHead_Click(object sender, EventArgs e)
         {
             var forms = Application.OpenForms;
-            int index = -1;
             var isSubForm = false;
             foreach (Form openform in forms)
             {
-                index++;
                 if (openform.Name == "HeaderSelectForm")
                 {
                     isSubForm = true;
@@ -599,11 +578,9 @@ namespace DataAnalysis
         private void Sub2MenuItem_AllInOneHead_Click(object sender, EventArgs e)
         {
             var forms = Application.OpenForms;
-            int index = -1;
             var isSubForm = false;
             foreach (Form openform in forms)
             {
-                index++;
                 if (openform.Name == "HeaderSelectForm")
                 {
                     isSubForm = true;

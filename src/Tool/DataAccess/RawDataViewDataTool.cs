@@ -191,10 +191,10 @@ namespace DataAnalysis.Tool.DataAccess
                     PreviousMsState = recData.msState;
                     // The curve time is the row index in minutes, e.g. row 90 gives 1.5, so gaps
                     // in the recording are not shown.
-                    temp.Time = TimeSpan.FromSeconds((double)index).TotalMinutes;
+                    temp.Time = TimeSpan.FromSeconds(index).TotalMinutes;
                     if (temp.Time > pileViewModel.PileConstructionMaxTime)
                     {
-                        pileViewModel.PileConstructionMaxTime = (double)temp.Time;
+                        pileViewModel.PileConstructionMaxTime = temp.Time;
                     }
 
                     index++;
@@ -239,7 +239,7 @@ namespace DataAnalysis.Tool.DataAccess
                 me.LongitudeLabel.Text = pileViewModel.DesignECoordinate.ToString("f3");
                 // DepthMax is not set in this method; it shows whatever the view model already
                 // holds.
-                me.DepthLabel.Text = pileViewModel.DepthMax.ToString("f2") + ("m"); ;
+                me.DepthLabel.Text = pileViewModel.DepthMax.ToString("f2") + "m";
                 // Energy, water and air totals come from the last row, as their readings are
                 // running totals.
                 me.PenetrationEnergyLabel.Text = pileViewModel.SourceGatherDataList.Last().energy.ToString("f2") + "Kw.h";

@@ -76,7 +76,7 @@ namespace DataAnalysis.Tool.DataAccess
                 Connection.Open();
                 SQLiteCommand command = Connection.CreateCommand();
                 command.CommandText = $"alter table {QuoteTableName(OldTableName)} rename to {QuoteTableName(NewTableName)}";
-                int i = command.ExecuteNonQuery();
+                command.ExecuteNonQuery();
                 Connection.Close();
                 return true;
             }
@@ -97,7 +97,7 @@ namespace DataAnalysis.Tool.DataAccess
                 command.CommandText = $"update {QuoteTableName(TableName)} set pointNo = @pointNo,zoneNo = @zoneNo";
                 command.Parameters.AddWithValue("@pointNo", PileData[1]);
                 command.Parameters.AddWithValue("@zoneNo", PileData[0]);
-                int i = command.ExecuteNonQuery();
+                command.ExecuteNonQuery();
                 Connection.Close();
                 return true;
             }
