@@ -920,7 +920,8 @@ namespace DataAnalysis
             {
                 for (int i = 0; i < MainDataGrid.Columns.Count; i++)
                 {
-                    string unit = all_units[all_headers[i].Key];
+                    string unit;
+                    all_units.TryGetValue(all_headers[i].Key, out unit);
                     MainDataGrid.Columns[i].Header = findHeaderValue(all_headers[i].Key) + (unit != null ? " (" + unit + ")" : "");
                 }
 
