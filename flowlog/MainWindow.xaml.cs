@@ -77,6 +77,15 @@ namespace DataAnalysis
             return String.Empty;
         }
         /// <summary>
+        /// A column's header: its name, with its unit in brackets once a file has given it one.
+        /// </summary>
+        public String findHeaderWithUnit(String key)
+        {
+            string unit;
+            all_units.TryGetValue(key, out unit);
+            return unit != null ? findHeaderValue(key) + " (" + unit + ")" : findHeaderValue(key);
+        }
+        /// <summary>
         /// Hiding the column panel gives its space to the grid while the worker runs.
         /// </summary>
         private void Disable_Enable_Controls(bool status)
@@ -646,16 +655,7 @@ namespace DataAnalysis
                 for (int i = 0; i < all_headers.Count; i++)
                 {
                     String header_name = findHeaderValue(all_headers[i].Key);
-                    string unit = string.Empty;
-                    if (all_units[all_headers[i].Key.ToString()] != null)
-                    {
-                        unit = all_units[all_headers[i].Key.ToString()];
-                        MainDataGrid.Columns[i].Header = header_name + " (" + unit + ")"; 
-                    }
-                    else
-                    {
-                        MainDataGrid.Columns[i].Header = header_name;
-                    }
+                    MainDataGrid.Columns[i].Header = findHeaderWithUnit(all_headers[i].Key);
   
                     CheckBox cb = new CheckBox();
                     cbList.Add(all_headers[i].Key, cb);
@@ -774,7 +774,7 @@ namespace DataAnalysis
             //hide the column
             foreach (DataGridTextColumn x in MainDataGrid.Columns)
             {
-                if (x.Header.ToString() == buffer || x.Header.ToString().StartsWith(buffer + " ("))
+                if (x.Header.ToString() == findHeaderWithUnit(key))
                 {
                     DebugList.Items.Add("unchecking" + ((CheckBox)sender).Content.ToString());
                     x.Visibility = Visibility.Collapsed;
@@ -791,7 +791,7 @@ namespace DataAnalysis
             //show the column
             foreach (DataGridTextColumn x in MainDataGrid.Columns)
             {
-                if (x.Header.ToString() == buffer || x.Header.ToString().StartsWith(buffer + " ("))
+                if (x.Header.ToString() == findHeaderWithUnit(key))
                 {
                     DebugList.Items.Add("checking" + ((CheckBox)sender).Content.ToString());
                     x.Visibility = Visibility.Visible;
@@ -920,9 +920,7 @@ namespace DataAnalysis
             {
                 for (int i = 0; i < MainDataGrid.Columns.Count; i++)
                 {
-                    string unit;
-                    all_units.TryGetValue(all_headers[i].Key, out unit);
-                    MainDataGrid.Columns[i].Header = findHeaderValue(all_headers[i].Key) + (unit != null ? " (" + unit + ")" : "");
+                    MainDataGrid.Columns[i].Header = findHeaderWithUnit(all_headers[i].Key);
                 }
 
             }
@@ -1050,9 +1048,7 @@ namespace DataAnalysis
             NPOI.SS.UserModel.IRow headerRow = sheet.CreateRow(0);
             for (int i = 0; i < all_headers.Count; i++)
             {
-                string unit;
-                all_units.TryGetValue(all_headers[i].Key, out unit);
-                headerRow.CreateCell(i).SetCellValue(unit != null ? all_headers[i].Value + " (" + unit + ")" : all_headers[i].Value);
+                headerRow.CreateCell(i).SetCellValue(findHeaderWithUnit(all_headers[i].Key));
             }
             for (int r = 0; r < CurrentUsedDataWithErrors.Count; r++)
             {
